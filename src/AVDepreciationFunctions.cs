@@ -292,7 +292,7 @@ namespace Welririx.AssetManagement.AssetValuation
 				}
 				else
 				{
-					if (oColTemp.GetType().FullName == typeof(Revaluation.Revaluation).FullName)
+					if (oColTemp.GetType().FullName == typeof(Revaluation).FullName)
 					{
 						revaluationFound = true;
 						oRev = oColTemp as IRevaluation;
@@ -325,7 +325,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					}
 					else
 					{
-						if (oColTransTemp.GetType().FullName == typeof(Revaluation.Revaluation).FullName)
+						if (oColTransTemp.GetType().FullName == typeof(Revaluation).FullName)
 						{
 							IRevaluation oRev2 = oColTransTemp as IRevaluation;
 							workOrderNextCompletedDate = oRev2.ValuatedDateTime.Date.Subtract(new TimeSpan(1, 0, 0, 0));

@@ -22,7 +22,6 @@ using Welririx.Core.DatabaseManager;
 
 using Welririx.AssetManagement.AssetValuation;
 
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;

@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.AssetValuation
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;

@@ -6,7 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Labels;
 
 using Welririx.AssetManagement.Business;
-using Welririx.AssetManagement.Core;
 
 using Welririx.Framework.Workflow.Business;
 

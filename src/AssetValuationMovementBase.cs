@@ -1169,8 +1169,8 @@ namespace Welririx.AssetManagement.AssetValuation
 					((IAssetValuationBase)((IAssetValuation)oValuation)).ValuationKey = m_AssetValuationMovementBaseData.ASSVALKEY;
 
 					AssetValuation Obj = (AssetValuation) oValuation;
-					if(Obj.AssetValuationMovements != null)
-						Obj.AssetValuationMovements.Add(this);
+					if(Obj.Movements != null)
+						Obj.Movements.Add(this);
 				}
 				else if (oValuation != null)
 				{

@@ -866,7 +866,7 @@ namespace Welririx.AssetManagement.AssetValuation
 		/// </summary>
 		[Serializable()]
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-		public class CapacityBaseData : ComponentCodeData<CapacityBaseData>
+		public class CapacityBaseData : ComponentCodeData<CapacityBaseData>, IComponentCodeData
 		{
 			/// <summary>
 			/// Construct a new data class for this component.

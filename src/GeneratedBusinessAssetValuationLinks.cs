@@ -16,7 +16,6 @@ using Welririx.Core.Security;
 using Welririx.Core.Transactions;
 
 using Welririx.AssetManagement.Business;
-using Welririx.AssetManagement.Core;
 
 using Welririx.Framework.Workflow.Business;
 

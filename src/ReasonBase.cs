@@ -33,7 +33,7 @@ namespace Welririx.AssetManagement.AssetValuation {
 		/// </summary>
         [GeneratedCode("Component Code Generator Rev 8.4.0.0", "8.4.0.0")]
         [Serializable()]
-		public class ReasonBaseData : ComponentCodeData<ReasonBaseData>
+		public class ReasonBaseData : ComponentCodeData<ReasonBaseData>, IComponentCodeData
 		{
 		    #region Constructors Method
 

@@ -8,7 +8,6 @@ using Welririx.Core.Data;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
-using System.ComponentModel;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

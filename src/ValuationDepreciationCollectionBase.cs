@@ -11,7 +11,6 @@ namespace Welririx.AssetManagement.AssetValuation
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Resources;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using Welririx.AssetManagement.BudgetManagement;
 	using System.Xml.Serialization;

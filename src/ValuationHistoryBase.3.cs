@@ -16,7 +16,6 @@ namespace Welririx.AssetManagement.AssetValuation
 	/// <summary>
 	/// Base class for ValuationHistory
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("Sample Generator Suite Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class ValuationHistoryBase : Welririx.Core.Business.Component, IValuationHistoryBase
 	{
 		
