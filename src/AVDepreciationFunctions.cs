@@ -8,27 +8,11 @@ using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Presentation;
-using Welririx.Core.Presentation.Validation.Managers;
-using Welririx.Core.Security.SecurityChecksum;
-using Welririx.Core.UDF;
 
 using Welririx.Resources;
 using Welririx.AssetManagement.AssetValuation;
-using Welririx.AssetManagement.Revaluation;
-using Welririx.AssetManagement.Inventory;
 using Welririx.WorkManagement;
-using Welririx.AssetAdmin;
-using Welririx.Location;
-using Welririx.Locator;
-using Welririx.Locator.ComponentMgmt;
-using Welririx.AssetManagement.Inspection;
-using Welririx.AssetManagement.Condition;
-using Welririx.AssetManagement.OrgInfo;
-using Welririx.AssetManagement.Inventory.Management;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

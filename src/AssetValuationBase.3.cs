@@ -3,15 +3,9 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SchemaBridge;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.AssetValuation;
-using Welririx.Infrastructure.Data.Common;
-using Welririx.Infrastructure.Program.Common;
-using Welririx.Foundation;
-using Welririx.Foundation.Collections;
 using Welririx.Resources;
 namespace Welririx.AssetManagement.AssetValuation
 {

@@ -9,12 +9,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Query;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.GeneralComponents;
-using Welririx.AssetManagement.AssetRegister;
-using Welririx.AssetManagement.AssetRegisterInterface;
-using Welririx.AssetManagement.Inventory;
 
 #endregion
 

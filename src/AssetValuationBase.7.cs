@@ -1,7 +1,6 @@
 #region Using directives
 
 using Welririx.Core.Business;
-using Welririx.Core.Persistence;
 using System;
 using System.Xml.Serialization;
 

@@ -7,7 +7,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.BatchManager;
 using Welririx.AssetManagement;
-using Welririx.Core.Security;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace Welririx.AssetManagement.AssetValuation

@@ -8,12 +8,8 @@ namespace Welririx.AssetManagement.AssetValuation
   using Welririx.Core;
   using Welririx.Core.Data;
   using Welririx.Core.Business;
-  using Welririx.Core.ApplicationFramework;
-  using Welririx.Core.Security;
   using Welririx.Core.BatchManager;
-  using Welririx.Core.ExceptionManagement;
 	
-  using Welririx.Core.Security.Common;
   using Welririx.AssetManagement.AssetValuation;
 
 

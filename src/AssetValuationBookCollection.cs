@@ -1,24 +1,8 @@
 using System;
 
 using Welririx.Core;
-using Welririx.Core.BllExtended;
-using Welririx.Foundation;
-using Welririx.Security.Authentication;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Query.Fragments;
-using Welririx.Core.Configuration;
-using Welririx.Core.Connection;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Data.Query.Optimization;
-using Welririx.Core.Data.SPROCS;
-using Welririx.Core.Utility;
-using Welririx.Core.Reporting;
-using Welririx.Core.Reporting.ActiproSoftware.QueryBuilder;
-using Welririx.Core.Reporting.Query;
-using Welririx.Core.Reporting.Query.Optimization;
-using Welririx.Core.Reporting.Query.QueryDefinition;
-using Welririx.Core.DatabaseManager;
 
 using Welririx.AssetManagement.AssetValuation;
 

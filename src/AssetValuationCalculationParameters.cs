@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Welririx.AssetManagement.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Logging.Server;
-using Welririx.Core.Resources;
-using Welririx.Core.Services;
-using Welririx.Core.Tools;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.AssetValuation

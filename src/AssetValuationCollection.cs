@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement.AssetValuation.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Persistence.Queries;
-using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

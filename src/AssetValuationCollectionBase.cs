@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.AssetValuation
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 
 	/// <summary>
 	/// Represents a collection business component of the <see cref="AssetValuation"/> business components.

@@ -1,19 +1,10 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Welririx.AssetManagement.AssetValuation.Data;
-using Welririx.AssetManagement.AssetValuation.ValuationRun.ValuationValidations;
-using Welririx.AssetManagement.Data;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
-using Welririx.Core.AssetLocCoder;
 using Welririx.Core.Business;
-using Welririx.Core.Config;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Services;
-using Welririx.Core.Business.Schedule;
-using Welririx.WorkManagement.DAO;
 using System.Collections;
 namespace Welririx.AssetManagement.AssetValuation
 {
@@ -157,6 +148,12 @@ namespace Welririx.AssetManagement.AssetValuation
         /// </remarks>
         public PeriodFunctions Period {
             get { return m_Period; }
+        }
+        /// <summary>
+        ///     Readonly attribute to access the module's message texts
+        /// </summary>
+        public AssetValuationStrings Strings {
+            get { return AssetValuationStrings.Default; }
         }
         /// <summary>
         ///     Readonly attribute to access the work order cost functions

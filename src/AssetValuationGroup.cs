@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 
 
 using Welririx.Core;
-using Welririx.Core.Utilities.Localization;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;

@@ -6,9 +6,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
 
 #endregion
 

@@ -9,7 +9,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Web;
-using System.Web.SessionState;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
@@ -18,18 +17,8 @@ using Welririx.AssetManagement.AssetValuation;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Business.XmlSerializers;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Hierarchy;
-using Welririx.Core.MemoryManagement;
-using Welririx.Core.Properties;
-using Settings = Welririx.Core.Properties.Settings;
-using Welririx.Core.Data.Access;
-using Welririx.Core.Data.QueryModel;
-using Welririx.Core.Data.Element;
 
     #endregion
 

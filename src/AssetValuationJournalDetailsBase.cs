@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 using System.Reflection;
 using System.Xml.Serialization;

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Context;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.AssetValuation

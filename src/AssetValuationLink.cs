@@ -3,11 +3,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Labels;
 
-using Welririx.AssetManagement.Business;
 
-using Welririx.Framework.Workflow.Business;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

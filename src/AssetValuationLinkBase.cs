@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.Utility;
-using Welririx.Utility.Exceptions;
-using Welririx.CodeDom.Validators;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
@@ -23,7 +20,7 @@ namespace Welririx.AssetManagement.AssetValuation
   /// LinkType - aggregation
   /// </summary>
   [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-  public abstract class AssetValuationLinkBase : LinkComponent, IAssetValuationLinkBase
+  public abstract partial class AssetValuationLinkBase : LinkComponent, IAssetValuationLinkBase
     {
       protected static SchemaTable m_SchemaTable;
       private static object m_SchemaTableSync = new object();
@@ -32,7 +29,7 @@ namespace Welririx.AssetManagement.AssetValuation
       /// AssetValuationLinkData - used for storage of all ComponentData properties
       /// </summary>
       [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-      public class AssetValuationLinkBaseData : ComponentData<AssetValuationLinkBaseData>
+      public partial class AssetValuationLinkBaseData : ComponentData<AssetValuationLinkBaseData>
       {
         			
 		public String ADDBY; 

@@ -11,15 +11,9 @@ using System.Data.SqlTypes;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Runtime;
-using Welririx.Core.Runtime.ClusterModel;
 using Welririx.Core.Business;
-using Welririx.Core.Name;
 
 using Welririx.AssetManagement.AssetValuation;
-using Welririx.AssetManagement.AssetValuation.Business;
-using Welririx.AssetManagement.AssetValuation.Business.Collections;
-using Welririx.AssetManagement.AssetValuation.Business.Interfaces;
  
 namespace Welririx.AssetManagement.AssetValuation
 {

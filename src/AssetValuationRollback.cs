@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using System.Xml.Serialization;
-using Welririx.AssetManagement.BusinessRules;
-using Welririx.AssetManagement.Helpers;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.BatchManager.BatchTasks;
@@ -11,13 +9,9 @@ using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
 using Welririx.Core.ConfigurationNew.Derived.AssetManagement;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Data.SchemaManager.XMLSchemaManager;
 using Welririx.Resources;
 using ComponentBatchFlags=Welririx.Core.Business.ComponentBatchFlags;
 using CDBProvider = Welririx.Core.Data.CDBProvider;
-using CoreExceptions = Welririx.Core.Exceptions;
-using Welririx.Core.Business.Key;
 
 namespace Welririx.AssetManagement.AssetValuation
 {
@@ -118,7 +112,7 @@ namespace Welririx.AssetManagement.AssetValuation
 							oGroupRuns.AssValGrpKey = oRun.AssValGrpKey.AssetValuationGroupKey;
 							oGroupRuns.Load();
 							if (oGroupRuns.Count > 0)
-								oAssetValuationGroup.LastAssetValuationRun = oGroupRuns[0].AssetValuationRunNumberKey;
+								oAssetValuationGroup.LastAssetValuationRun = ((IAssetValuationRun)oGroupRuns[0]).AssetValuationRunNumberKey;
 							else
 								oAssetValuationGroup.LastAssetValuationRun = 1;
 							oAssetValuationGroup.Update();

@@ -1,16 +1,11 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement.BusinessRules;
-using Welririx.AssetManagement.Helpers;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Handlers;
 using Welririx.Resources;
 using ComponentBatchFlags=Welririx.Core.Business.ComponentBatchFlags;
-using Welririx.Core.Business.Key;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

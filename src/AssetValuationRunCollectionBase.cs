@@ -6,9 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.AssetValuation;
-using Welririx.Core.Business.Key;
 
 
 namespace Welririx.AssetManagement.AssetValuation

@@ -6,8 +6,6 @@ namespace Welririx.AssetManagement.AssetValuation
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
-    using Welririx.Core.Utilities;
     
     /// <summary>
     /// Represents a collection to Subgroup components.

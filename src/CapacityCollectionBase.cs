@@ -8,16 +8,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Cache;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SqlBuilder;
-using Welririx.Core.Data.Transactions;
-using Welririx.Core.Data.Translation;
-using Welririx.Core.Utility;
 
-using ServerControls;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.Core.Utils;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

@@ -3,23 +3,12 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Abstractions.CoreDataAccess;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.ErrorLogging;
-using Welririx.Core.Labels;
-using Welririx.Core.Scripting;
-using Welririx.Core.Security;
-using Welririx.Core.Transactions;
 
-using Welririx.AssetManagement.Business;
 
-using Welririx.Framework.Workflow.Business;
 
-using Welririx.Core.XmlSerializer;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

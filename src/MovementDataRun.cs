@@ -5,10 +5,7 @@ using System.Text;
 using Welririx.AssetManagement.AssetValuation.BatchProcesses.MovementDataGeneration;
 using Welririx.Core;
 using Welririx.Core.BatchManager.BatchTasks;
-using Welririx.Core.BatchManager.CleanUp;
-using Welririx.Core.BatchManager.Conditions;
 using Welririx.Core.BatchManager.Generation;
-using Welririx.Core.BatchManager.LogFormatting;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Data;
 

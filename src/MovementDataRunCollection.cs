@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Db;
-using Welririx.Core.IO;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

@@ -3,11 +3,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.BaseClasses;
 using Welririx.Core.Attributes;
-using Welririx.Core.BatchManager.Conditions;
-using Welririx.Core.BatchManager.CleanUp;
-using Welririx.Core.BatchManager.LogFormatting;
 
 using Welririx.Core.AccessControl;
 

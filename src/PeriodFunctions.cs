@@ -5,12 +5,8 @@ using Welririx.Core.BatchManager;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Messaging;
 using Welririx.Core.Business;
-using Welririx.Assets;
 using Welririx.Resources;
-using Welririx.Core.MessageLog;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

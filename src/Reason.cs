@@ -2,12 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Db;
 using Welririx.Core.Data;
-using Welririx.Core.Time;
-using Welririx.Core.Security;
-using Welririx.Core.IO;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

@@ -3,15 +3,8 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Db;
-using Welririx.Core.Security;
-using Welririx.Core.Time;
-using Welririx.Core.Param;
-using Welririx.Core.Traceability;
 using Welririx.Core.Attributes;
-using Welririx.Core.IO;
 
 #pragma warning disable 1591
 namespace Welririx.AssetManagement.AssetValuation {

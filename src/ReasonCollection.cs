@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Core.Utility;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 

@@ -5,11 +5,9 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;
-using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.AssetValuation
 {

@@ -5,14 +5,9 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Batch;
-using BMGenerics = Welririx.Core.Generics;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Formula;
-using Welririx.Core.Security;
-using DBFormat = Welririx.Core.Utilities.DBFormat;
 using Math = System.Math;
 
 

@@ -3,7 +3,6 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.SecurityManager;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;

@@ -6,9 +6,6 @@ namespace Welririx.AssetManagement.AssetValuation
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
-    using Welririx.Core.Utilities;
-    using Welririx.Core.Utilities.Configuration;
 
     /// <summary>
     /// Represents a Subgroup has a one-to-one relationship with the Subgroup table in the database and contains all the logic to manage Subgroup records.

@@ -4,14 +4,11 @@ namespace Welririx.AssetManagement.AssetValuation
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Rules;
 	using Welririx.Core.Data;
 	using Welririx.Core.BatchManager;
-	using Welririx.Core.BatchMethods;
 	using System;
 	using System.Resources;
 	using System.Runtime.Serialization;
-	using Welririx.AssetManagement.BudgetManagement;
 	using System.Xml.Serialization;
 	#endregion
 	[ Serializable() ]

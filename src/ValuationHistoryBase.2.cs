@@ -268,7 +268,7 @@ namespace Welririx.AssetManagement.AssetValuation
 		//---------------------
 		// DepreciationType
 		//---------------------
-		public virtual global::Welririx.AssetManagement.DepreciationMethod DepreciationType
+		public virtual global::Welririx.AssetManagement.AssetValuation.DepreciationMethod DepreciationType
 		{
 			get 
 			{
@@ -277,7 +277,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					LoadByKey();
 				}
 				
-				return (global::Welririx.AssetManagement.DepreciationMethod)_valuationHistoryBaseData.DEPRECTYPE;
+				return (global::Welririx.AssetManagement.AssetValuation.DepreciationMethod)_valuationHistoryBaseData.DEPRECTYPE;
 			}
 			set 
 			{
@@ -299,7 +299,7 @@ namespace Welririx.AssetManagement.AssetValuation
 				
 				// Unknown is the empty marker for this enum. It stores ShortDefault and sets the
 				// column null instead of writing the enum's numeric value.
-				if(value == global::Welririx.AssetManagement.DepreciationMethod.Unknown)
+				if(value == global::Welririx.AssetManagement.AssetValuation.DepreciationMethod.Unknown)
 				{
 					_valuationHistoryBaseData.SetNull("DEPRECTYPE");
 					_valuationHistoryBaseData.DEPRECTYPE = NullDefault.ShortDefault;

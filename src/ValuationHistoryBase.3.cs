@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Reflection;
-using GlobalDatabase = Welririx.Core.Database.Database;
 
 using Welririx.AssetManagement;
 using Welririx.Resources; 

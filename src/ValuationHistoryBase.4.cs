@@ -5,9 +5,7 @@ namespace Welririx.AssetManagement.AssetValuation {
 
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
 	using Welririx.Core.Data;
-	using Welririx.Core.Portability;
 
 	using Welririx.AssetManagement.AssetValuation;
 

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data.DataStore;
 using Welririx.Core.Data;
 
 

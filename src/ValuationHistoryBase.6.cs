@@ -7,9 +7,6 @@ namespace Welririx.AssetManagement.AssetValuation
 	using System.ComponentModel.Design.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Utility;
-	using Welririx.Utility.Data;
-	using Welririx.Utility.Business;
 
 	public abstract partial class ValuationHistoryBase : Welririx.Core.Business.Component, IValuationHistoryBase, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
 	{

@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.AssetValuation
   using Welririx.Core;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
-  using Welririx.Core.Exceptions;
   using System;
   using System.Data.OleDb;
   using System.Runtime.Serialization;

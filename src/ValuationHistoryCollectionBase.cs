@@ -5,11 +5,6 @@ namespace Welririx.AssetManagement.AssetValuation
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Util;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Preferences;
-	using Welririx.Core.Configuration;
-	using Welririx.Core.Resources;
 	using Welririx.Core.Attributes;
 
 	/// <summary>

@@ -3,11 +3,8 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Generation;
-using Welririx.Core.Configuration;
 using Welririx.AssetManagement.AssetValuation;
 
 namespace Welririx.AssetManagement.AssetValuation

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Welririx.AssetManagement.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

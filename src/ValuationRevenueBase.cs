@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement.AssetValuation
 	///  WILL be overwritten.
 	/// </remarks>
 	[GeneratedCode( "Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" )]
-	public abstract class ValuationRevenueBase : Component, IValuationRevenueBase
+	public abstract partial class ValuationRevenueBase : Component, IValuationRevenueBase
 	{
 		protected static SchemaTable m_SchemaTable;
 		private static object m_SchemaTableSync = new object();

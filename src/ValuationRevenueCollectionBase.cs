@@ -1,9 +1,7 @@
 using System.Runtime.Serialization;
-using Welririx.AssetManagement.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 
 
 namespace Welririx.AssetManagement.AssetValuation

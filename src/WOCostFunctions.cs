@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.AssetValuation
     using Welririx.Core;
     using Welririx.Core.AccessControl;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
     using Welririx.WorkManagement;
     using System;
     using System.Collections;

@@ -53,6 +53,10 @@ namespace Welririx.Core.Data
 				{
 					m_Connection = new NpgsqlConnection(m_ConnectionString);
 					m_Connection.Open();
+					// The tables of other modules that only given SQL reads (stubs/Siblings/tables.sql).
+					using (System.IO.Stream s = typeof(CDBProvider).Assembly.GetManifestResourceStream("tables.sql"))
+					using (System.IO.StreamReader r = new System.IO.StreamReader(s))
+						new NpgsqlCommand("SELECT pg_advisory_lock(4242); " + r.ReadToEnd() + "; SELECT pg_advisory_unlock(4242);", m_Connection).ExecuteNonQuery();
 				}
 				return m_Connection;
 			}

@@ -109,6 +109,13 @@ namespace Welririx.Core
 				throw new ResultException(this);
 		}
 
+		/// <summary>Throws a ResultException, with the message added, when the result has failed.</summary>
+		public void Assert(string message)
+		{
+			if (HasFailed)
+				throw new ResultException(new Result(0, ResultSeverity.Error, message).Add(this));
+		}
+
 		public static Result operator +(Result a, Result b)
 		{
 			Result r = new Result();

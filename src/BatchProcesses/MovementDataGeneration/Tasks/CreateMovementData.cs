@@ -9,7 +9,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.StmtHandler.SqlBuilder;
 
 using Welririx.Resources;
-using Welririx.Resources.ResourceTypes;
 
 namespace Welririx.AssetManagement.AssetValuation.BatchProcesses.MovementDataGeneration.Tasks
 {
