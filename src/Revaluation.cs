@@ -13,7 +13,7 @@ namespace Welririx.AssetManagement.AssetValuation
 	/// The *BASE component defines the base implementation of the Revaluation component.
 	/// </summary>
 	[Serializable()]
-	public class Revaluation : RevaluationBase, IRevaluation
+	public class Revaluation : RevaluationBase, IRevaluation, IBatchProcess
 	{
 
 		private bool m_HaltRenewProcess = false;

@@ -16,7 +16,7 @@ using Welririx.Resources;
 namespace Welririx.AssetManagement.AssetValuation
 {
   [Serializable]
-  public class ValuationDepreciation : ValuationDepreciationBase, IValuationDepreciation
+  public class ValuationDepreciation : ValuationDepreciationBase, IValuationDepreciation, IBatchProcess
   {
     private bool m_HaltRenewProcess;
 

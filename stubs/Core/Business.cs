@@ -253,6 +253,7 @@ namespace Welririx.Core.Business
 			ComponentStatus = ComponentProcessStatus.New;
 			try
 			{
+				ComponentStore.AssignKey(this);
 				Result r = CheckAllRequired();
 				r = r.Add(CheckChildrenInDatabase());
 				if (r.IsSuccess) r = r.Add(ComponentStore.Insert(this));

@@ -52,14 +52,24 @@ namespace Welririx.Core.Business
 		public string ChildTypeName { get { return ChildMoniker; } }
 		public bool IsDataLoaded { get; set; }
 
-		public int Count { get { return m_Items.Count; } }
-		public IComponent this[int index] { get { return m_Items[index]; } }
-		public IEnumerator GetEnumerator() { return m_Items.GetEnumerator(); }
+		public int Count { get { EnsureLoaded(); return m_Items.Count; } }
+		public IComponent this[int index] { get { EnsureLoaded(); return m_Items[index]; } }
+		public IEnumerator GetEnumerator() { EnsureLoaded(); return m_Items.ToArray().GetEnumerator(); }
 		internal List<IComponent> Items { get { return m_Items; } }
+
+		/// <summary>A collection whose filter a parent set loads its rows when first read.</summary>
+		private void EnsureLoaded()
+		{
+			if (IsDataLoaded || m_AutoLoading || !ComponentStore.HasFilter(this)) return;
+			m_AutoLoading = true;
+			try { Load(); }
+			finally { m_AutoLoading = false; IsDataLoaded = true; }
+		}
+		private bool m_AutoLoading;
 		internal List<KeyValuePair<string, OrderByDirection>> OrderBy { get { return m_OrderBy; } }
 
-		public Result Add(IComponent item) { m_Items.Add(item); return Result.Success; }
-		public Result Add(params IComponent[] items) { m_Items.AddRange(items); return Result.Success; }
+		public Result Add(IComponent item) { EnsureLoaded(); m_Items.Add(item); return Result.Success; }
+		public Result Add(params IComponent[] items) { EnsureLoaded(); m_Items.AddRange(items); return Result.Success; }
 		public void Clear() { m_Items.Clear(); }
 
 		public bool AutoPage { get { return m_Pager.AutoPage; } set { m_Pager.AutoPage = value; } }
@@ -98,8 +108,8 @@ namespace Welririx.Core.Business
 		public override Result Load(DBOperativeCollection select, DBOperativeCollection where) { return Load(select, where, null); }
 		public Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy)
 		{
+			IsDataLoaded = true;
 			Result r = ComponentStore.LoadCollection(this, where, orderBy);
-			IsDataLoaded = r.IsSuccess;
 			return r;
 		}
 

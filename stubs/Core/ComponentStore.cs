@@ -229,14 +229,7 @@ namespace Welririx.Core
 			Dictionary<string, FieldInfo> fields = Fields(data);
 			string key = KeyColumn(t);
 			SetAudit(c, fields, "ADDBY", "ADDDTTM");
-			FieldInfo kf;
-			if (key != null && fields.TryGetValue(key, out kf) && kf.FieldType == typeof(int) && Component.IsEmptyValue(kf.GetValue(data)))
-			{
-				DataSet ks = new DataSet();
-				p.Execute("SELECT GREATEST(COALESCE(MAX(" + key + "), 1), 1) + 1 FROM " + t.FullName, null, ks);
-				kf.SetValue(data, Convert.ToInt32(ks.Tables[0].Rows[0][0]));
-				data.SetNotNull(key);
-			}
+			AssignKey(c);
 			List<string> cols = new List<string>();
 			List<DBParameter> ps = new List<DBParameter>();
 			foreach (SchemaColumn col in t.Columns)
@@ -251,6 +244,23 @@ namespace Welririx.Core
 			c.IsLoaded = true;
 			c.IsValid = true;
 			return Result.Success;
+		}
+
+		/// <summary>Gives a new row with an empty integer key the next key, from 2 up (1 is the null record).</summary>
+		public static void AssignKey(Component c)
+		{
+			SchemaTable t = TableOf(c);
+			IComponentData data = c.UnderlyingDataStore;
+			string key = KeyColumn(t);
+			FieldInfo kf;
+			if (key == null || !Fields(data).TryGetValue(key, out kf) || kf.FieldType != typeof(int) || !Component.IsEmptyValue(kf.GetValue(data)))
+				return;
+			CDBProvider p = c.GetProvider();
+			EnsureTable(p, t);
+			DataSet ks = new DataSet();
+			p.Execute("SELECT GREATEST(COALESCE(MAX(" + key + "), 1), 1) + 1 FROM " + t.FullName, null, ks);
+			kf.SetValue(data, Convert.ToInt32(ks.Tables[0].Rows[0][0]));
+			data.SetNotNull(key);
 		}
 
 		public static Result Update(Component c)
@@ -340,6 +350,14 @@ namespace Welririx.Core
 			}
 			q.AddWhere(where);
 			return q;
+		}
+
+		/// <summary>True when some filter column of the collection is set.</summary>
+		public static bool HasFilter(ComponentCollection coll)
+		{
+			IComponentData data = coll.UnderlyingDataStore;
+			SchemaTable t = coll.GetTheSchemaTable();
+			return data != null && t != null && t.Columns.Cast<SchemaColumn>().Any(c => !data.IsNull(c.Name));
 		}
 
 		/// <summary>Copies a collection's filter columns into a new child.</summary>

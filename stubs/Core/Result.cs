@@ -89,7 +89,7 @@ namespace Welririx.Core
 		/// <summary>Adds the items of another result to this one and returns this one.</summary>
 		public Result Add(Result other)
 		{
-			if (other == null || ReferenceEquals(other, this))
+			if (other is null || ReferenceEquals(other, this))
 				return this;
 			foreach (ResultItem item in other.m_Items)
 			{
@@ -124,7 +124,19 @@ namespace Welririx.Core
 			return r;
 		}
 
-		public static implicit operator bool(Result r) { return r != null && r.IsSuccess; }
+		/// <summary>Two results are equal when both succeeded or both failed with the same code.</summary>
+		public static bool operator ==(Result a, Result b)
+		{
+			if (ReferenceEquals(a, b)) return true;
+			if (a is null || b is null) return false;
+			return a.IsSuccess == b.IsSuccess && (a.IsSuccess || a.Code == b.Code);
+		}
+
+		public static bool operator !=(Result a, Result b) { return !(a == b); }
+		public override bool Equals(object obj) { return obj is Result && this == (Result)obj; }
+		public override int GetHashCode() { return IsSuccess ? 0 : Code.GetHashCode(); }
+
+		public static implicit operator bool(Result r) { return !(r is null) && r.IsSuccess; }
 
 		public override string ToString() { return (IsSuccess ? "Success" : "Failed") + (Message.Length > 0 ? ": " + Message : ""); }
 	}
