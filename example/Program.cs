@@ -28,11 +28,14 @@ internal static class Program
 		IAccessUser user = new AccessUser("example");
 		string tag = DateTime.Now.ToString("HHmmss");
 
-		// Fiscal years and monthly accounting periods over the years the valuations span.
+		// Fiscal years and monthly accounting periods over the years the valuations span, where the
+		// resources module has none yet.
 		int firstYear = through.Year;
 		foreach (string a in args[1..]) firstYear = Math.Min(firstYear, DateTime.Parse(a.Split(':')[1], inv).Year);
 		for (int y = firstYear; y <= through.Year + 1; y++)
 		{
+			if (!New<FiscalYearCollection>("Welririx.Resources.FiscalYearCollection", user).GetFiscalYearOfYear(y).IsNoDataFound)
+				continue;
 			FiscalYear fy = New<FiscalYear>("Welririx.Resources.FiscalYear", user);
 			fy.StartDate = new DateTime(y, 1, 1);
 			fy.EndDate = new DateTime(y, 12, 31);
