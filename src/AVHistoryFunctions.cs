@@ -186,7 +186,7 @@ namespace Welririx.AssetManagement.AssetValuation
             }
             else
                 if (SortColumn != null)
-                    orderByClause.Add(new IDOperativeByCommonID("AssetManagement.ValuationHistory", SortColumn, OrderByDirection.Descending));
+                    orderByClause.Add(new IDOperativeByCommonID("AssetManagement.ValuationHistory", SortColumn, orderByDirection));
 
             oHistories.Load(null, whereClause, orderByClause);
 

@@ -365,8 +365,8 @@ namespace Welririx.AssetManagement.AssetValuation
 
 			Welririx.Core.Data.DBOperativeCollection where = new Welririx.Core.Data.DBOperativeCollection();
 
-			where.Add(new Welririx.Core.Data.IDOperativeByCommonID("AssetManagement.AssetValuation", "AssetValuationMovement.Valuation", Core.Data.ComparisonOperator.NotEqualTo, oAssVal.ValuationKey));
-			where.Add(new Welririx.Core.Data.IDOperativeByCommonID("AssetManagement.AssetValuation", "AssetValuationMovement.EffectiveDate", Core.Data.ComparisonOperator.NotEqualTo, oPeriod.StartDate));
+			where.Add(new Welririx.Core.Data.IDOperativeByCommonID("AssetManagement.AssetValuation", "AssetValuationMovement.Valuation", Core.Data.ComparisonOperator.EqualTo, oAssVal.ValuationKey));
+			where.Add(new Welririx.Core.Data.IDOperativeByCommonID("AssetManagement.AssetValuation", "AssetValuationMovement.EffectiveDate", Core.Data.ComparisonOperator.EqualTo, oPeriod.StartDate));
 
 
 			// First check if this current valuation has a Movement record for the latest period

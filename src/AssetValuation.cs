@@ -164,7 +164,6 @@ namespace Welririx.AssetManagement.AssetValuation
                     oValHist.LinearFromMeters = this.LinearFromMeters;
                     oValHist.LinearToFeet = this.LinearToFeet;
                     oValHist.LinearToMeters = this.LinearToMeters;
-                    oValHist.DisposalJournalDate = this.DisposalJournalDate;
                     oValHist.ToBeSoldDate = this.ToBeSoldDate;
                     oValHist.ToBeSoldDescription = this.ToBeSoldDescription;
 					oValHist.AnnualDepreciation = this.AnnualDepreciation;
@@ -238,15 +237,8 @@ namespace Welririx.AssetManagement.AssetValuation
 
 			RevaluedAmount = this.InitialCost;
 
-			oResult += Add();
-
-			if (oResult) { oResult += AddValuationHistory(AssetValRunKey); }
-
-			// A creation journal is written only when the cost is positive.
-			if (InitialCost > 0 && oResult)  
-			{
-			    oResult += this.AddJournalDetails(InitialCost, AssetValuationJournalTranType.AssetCreate);
-			}
+			// Add writes the history row and the creation journal.
+			oResult += Add(AssetValRunKey);
 		
 			return oResult;
 		}
@@ -271,9 +263,7 @@ namespace Welririx.AssetManagement.AssetValuation
 			Result oResult = Result.Success;
 
 			// update asset valuation
-			if (oResult) { oResult += Update(); }
-
-			if (oResult) { oResult += this.AddValuationHistory(AssetValRunKey); }
+			if (oResult) { oResult += Update(AssetValRunKey); }
 
 			return oResult;
 		}
@@ -473,15 +463,17 @@ namespace Welririx.AssetManagement.AssetValuation
                 AssetDepreciationBatchConfig ADBC = new AssetDepreciationBatchConfig();
                 ACP.ADBC = ADBC;
                 // The calculation restarts from the acquisition date with zero accumulated
-                // depreciation and the current cost as the written-down value. Only the capital
-                // expense running total and the residual life come from the restored history.
-                ACP.CapitalExpenseRunningTotal = restoredAV.CapitalExpense;
+                // depreciation and the current cost as the written-down value. The capital expense
+                // running total restarts at zero (the rebuilt rows add theirs back); only the
+                // residual life comes from the restored history.
+                ACP.CapitalExpenseRunningTotal = 0;
                 ACP.RevaluedAmount = oAV.RevaluedAmount;
                 ACP.PeriodStart = oAV.AcquisitionDate.Date;
                 ACP.ResidualLife = AVFun.AssetValuation.GetResidualLife(false, restoredAV);
                 ACP.AccumulatedDepreciation = 0;
                 ACP.WrittenDownValue = oAV.InitialCost;
-                ACP.MaintExpenditure = oAV.MaintenanceExpense;
+                // Maintenance is not recalculated: each rebuilt row adds nothing to the valuation's total.
+                ACP.MaintExpenditure = 0;
 
                 AssetValuationCalculationParametersCollection ACPC = new AssetValuationCalculationParametersCollection();
 
@@ -848,6 +840,8 @@ namespace Welririx.AssetManagement.AssetValuation
                             // before it is saved.
                             valDepr.Valuation.ValuationKey = oAV.ValuationKey;
                             valDepr.AssetValuationRun.AssetValuationRunNumberKey = oNewValRun.AssetValuationRunNumberKey;
+                            // The temporary key from the calculation is cleared so the insert assigns a real key.
+                            valDepr.DepreciationKey = 0;
                             oResult = valDepr.Add();
                             if (!oResult.IsSuccess)
                             {

@@ -213,7 +213,7 @@ namespace Welririx.AssetManagement.AssetValuation
 
                 // Any other failure is thrown and caught just below, which records the item.
                 // Because res keeps this failing result, the completion, update and commit steps
-                // after the loop are skipped.
+                // after the loop are skipped and the transaction is rolled back.
                 if (!res.IsSuccess)
                 {
                   throw new DepreciationCriticalException(res);
@@ -261,6 +261,10 @@ namespace Welririx.AssetManagement.AssetValuation
         if (res.IsSuccess)
         {
           res = this.GetProvider().Commit("AssetValuationDepreciation");
+        }
+        else
+        {
+          res += this.GetProvider().Rollback("AssetValuationDepreciation");
         }
       }
       catch (DepreciationCriticalException ex)

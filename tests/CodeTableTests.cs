@@ -33,6 +33,40 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.True(gone.LoadByKey().IsNoDataFound);
 		}
 
+		[Theory]
+		[InlineData("Capacity")]
+		[InlineData("Category")]
+		[InlineData("Class")]
+		[InlineData("Reason")]
+		[InlineData("Subgroup")]
+		public void CodeIsSavedLoadedAndDeletedAndNotEffectiveOnceExpired(string table)
+		{
+			string code = Db.Code("C");
+			ComponentCode item = Db.New<ComponentCode>(table);
+			item.Code = code;
+			item.Description = "In use";
+			item.EffectiveDate = new System.DateTime(2005, 1, 1);
+			Assert.True(item.Add().IsSuccess);
+
+			ComponentCode back = Db.New<ComponentCode>(table);
+			back.Code = code;
+			Assert.Equal("In use", back.Description);
+			Assert.True(back.IsEffective);
+			back.ExpireDate = new System.DateTime(2009, 12, 31);
+			Assert.True(back.Update().IsSuccess);
+
+			ComponentCode expired = Db.New<ComponentCode>(table);
+			expired.Code = code;
+			Assert.True(expired.LoadByKey().IsSuccess);
+			Assert.Equal(new System.DateTime(2009, 12, 31), expired.ExpireDate);
+			Assert.False(expired.IsEffective);
+			Assert.True(expired.Delete().IsSuccess);
+
+			ComponentCode gone = Db.New<ComponentCode>(table);
+			gone.Code = code;
+			Assert.True(gone.LoadByKey().IsNoDataFound);
+		}
+
 		[Fact]
 		public void WrongValueTypeIsRefused()
 		{

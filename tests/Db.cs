@@ -2,6 +2,9 @@ using System;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 
+// The stand-in server has one database connection, as one application server process; the tests use it in turn.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Welririx.AssetManagement.AssetValuation.Tests
 {
 	/// <summary>What the host does for the tests: a signed-in user, and components made by name.</summary>

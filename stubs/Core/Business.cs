@@ -305,6 +305,12 @@ namespace Welririx.Core.Business
 				if (IsEmptyValue(GetDataValue(key.Column)))
 					return false;
 			}
+			// Values set on a component not yet saved are not overwritten by a load (e.g. a calculated row given a temporary key).
+			SchemaTable t = GetTheSchemaTable();
+			if (t != null && UnderlyingDataStore != null)
+				foreach (SchemaColumn c in t.Columns)
+					if (UnderlyingDataStore.IsDirty(c.Name) && !KeyColumns.Exists(k => string.Equals(k.Column, c.Name, StringComparison.OrdinalIgnoreCase)))
+						return false;
 			return true;
 		}
 
@@ -329,8 +335,22 @@ namespace Welririx.Core.Business
 			if (h != null) h(this, new PropertyChangedEventArgs(column));
 		}
 
-		/// <summary>A key changed: the cached children no longer belong to this row.</summary>
-		protected void NotifyParent() { m_Children.Clear(); }
+		/// <summary>
+		/// A key changed: the cached children no longer belong to this row, and a parent that holds this
+		/// component as a child re-reads that property, whose getter takes the child's key into its column.
+		/// </summary>
+		protected void NotifyParent()
+		{
+			m_Children.Clear();
+			Component p = Parent as Component;
+			if (p == null) return;
+			foreach (KeyValuePair<string, IComponent> held in new List<KeyValuePair<string, IComponent>>(p.m_Children))
+			{
+				if (!ReferenceEquals(held.Value, this)) continue;
+				foreach (PropertyInfo prop in p.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+					if (prop.Name == held.Key && prop.CanRead && prop.GetIndexParameters().Length == 0) { prop.GetValue(p); break; }
+			}
+		}
 
 		/// <summary>Sets a public property by name.</summary>
 		protected void SetProperty(string propertyName, object value)

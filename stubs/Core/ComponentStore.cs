@@ -29,7 +29,7 @@ namespace Welririx.Core
 			{
 				if (s_ByCommonId != null) return s_ByCommonId;
 				Dictionary<string, SchemaTable> d = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
-				foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies().Where(x => x.GetName().Name.StartsWith("Welririx")))
+				foreach (Assembly a in ServerApplication.Assemblies())
 				{
 					foreach (Type t in a.GetTypes())
 					{
@@ -86,6 +86,8 @@ namespace Welririx.Core
 			sb.Append("CREATE SCHEMA IF NOT EXISTS ").Append(t.Owner).Append(";\nCREATE TABLE IF NOT EXISTS ").Append(t.FullName).Append(" (");
 			sb.Append(string.Join(", ", t.Columns.Cast<SchemaColumn>().Select(c => c.Name + " " + SqlType(c) + (string.Equals(c.Name, key, StringComparison.OrdinalIgnoreCase) ? " PRIMARY KEY" : ""))));
 			sb.Append(")");
+			// The key sequence, so that a deleted row's key is never given again (see AssignKey).
+			if (key != null) sb.Append(";\nCREATE SEQUENCE IF NOT EXISTS ").Append(t.FullName).Append("_keyseq");
 			// Made on a connection of its own, so that a rolled-back save does not take the table with it.
 			using (Npgsql.NpgsqlConnection conn = new Npgsql.NpgsqlConnection(p.ConnectionString))
 			{
@@ -133,7 +135,8 @@ namespace Welririx.Core
 		{
 			object v = f.GetValue(data);
 			if (v is DateTime && (DateTime)v == NullDefault.DateTimeDefault) return DBNull.Value;
-			if (data.IsNull(c.Name) && Component.IsEmptyValue(v)) return DBNull.Value;
+			// A short holds its 0 as a number (e.g. ASSDEPRE.RECLNO 0, the first calculation, which MAX(RECLNO) must see).
+			if (data.IsNull(c.Name) && Component.IsEmptyValue(v) && c.DataType != "S") return DBNull.Value;
 			if (v is string && c.Length > 0 && c.DataType == "V" && ((string)v).Length > c.Length) return ((string)v).Substring(0, c.Length);
 			return v ?? DBNull.Value;
 		}
@@ -190,10 +193,10 @@ namespace Welririx.Core
 			object kv = c.GetDataValue(key);
 			c.LoadAttempted = true;
 			if (Component.IsEmptyValue(kv)) return NoData();
-			return LoadWhere(c, t, key + " = @k", new List<DBParameter> { new DBParameter("@k", kv, ParameterDirection.Input) });
+			return LoadWhere(c, t, t.FullName + " t0", "t0." + key + " = @k", new List<DBParameter> { new DBParameter("@k", kv, ParameterDirection.Input) });
 		}
 
-		private static Result LoadWhere(Component c, SchemaTable t, string where, List<DBParameter> ps)
+		private static Result LoadWhere(Component c, SchemaTable t, string from, string where, List<DBParameter> ps)
 		{
 			CDBProvider p = c.GetProvider();
 			EnsureTable(p, t);
@@ -202,7 +205,7 @@ namespace Welririx.Core
 			t_Loading.Add(c);
 			try
 			{
-				p.Execute("SELECT * FROM " + t.FullName + " WHERE " + where + " LIMIT 1", ps, ds);
+				p.Execute("SELECT t0.* FROM " + from + " WHERE " + where + " LIMIT 1", ps, ds);
 				if (ds.Tables[0].Rows.Count == 0) return NoData();
 				Fill(c, ds.Tables[0].Rows[0]);
 				return Result.Success;
@@ -217,7 +220,7 @@ namespace Welririx.Core
 			SchemaTable t = TableOf(c);
 			Query q = new Query(t);
 			q.AddWhere(where);
-			return LoadWhere(c, t, q.WhereSql, q.Parameters);
+			return LoadWhere(c, t, q.FromSql, q.WhereSql, q.Parameters);
 		}
 
 		public static Result Insert(Component c)
@@ -246,19 +249,22 @@ namespace Welririx.Core
 			return Result.Success;
 		}
 
-		/// <summary>Gives a new row with an empty integer key the next key, from 2 up (1 is the null record).</summary>
+		/// <summary>Gives a new row with an empty integer key (or the null record's key 1, a generated default) the next key, from 2 up.</summary>
 		public static void AssignKey(Component c)
 		{
 			SchemaTable t = TableOf(c);
 			IComponentData data = c.UnderlyingDataStore;
 			string key = KeyColumn(t);
 			FieldInfo kf;
-			if (key == null || !Fields(data).TryGetValue(key, out kf) || kf.FieldType != typeof(int) || !Component.IsEmptyValue(kf.GetValue(data)))
+			if (key == null || !Fields(data).TryGetValue(key, out kf) || kf.FieldType != typeof(int)
+				|| !(Component.IsEmptyValue(kf.GetValue(data)) || (t.HasNullRec && (int)kf.GetValue(data) == 1)))
 				return;
 			CDBProvider p = c.GetProvider();
 			EnsureTable(p, t);
 			DataSet ks = new DataSet();
-			p.Execute("SELECT GREATEST(COALESCE(MAX(" + key + "), 1), 1) + 1 FROM " + t.FullName, null, ks);
+			// Above every key given before, deleted or not, as an identity column does.
+			string seq = "'" + t.FullName + "_keyseq'";
+			p.Execute("SELECT setval(" + seq + ", GREATEST(nextval(" + seq + "), (SELECT COALESCE(MAX(" + key + "), 1) + 1 FROM " + t.FullName + ")))", null, ks);
 			kf.SetValue(data, Convert.ToInt32(ks.Tables[0].Rows[0][0]));
 			data.SetNotNull(key);
 		}
@@ -386,6 +392,8 @@ namespace Welririx.Core
 				if (orderBy != null)
 					foreach (IDOperativeByCommonID o in orderBy.OfType<IDOperativeByCommonID>())
 						q.AddOrder(o.CommonID, o.Direction);
+				// Without an order, rows come in key order, as SQL Server's clustered primary key gives them.
+				if (q.OrderSql.Length == 0 && KeyColumn(q.Table) != null) q.AddOrder(KeyColumn(q.Table), OrderByDirection.Ascending);
 				string sql = "SELECT DISTINCT t0.*" + q.OrderColumns + " FROM " + q.FromSql + " WHERE " + q.WhereSql + q.OrderSql;
 				if (coll.MaxRecords > 0) sql += " LIMIT " + coll.MaxRecords;
 				if (coll.StartRecord > 1) sql += " OFFSET " + (coll.StartRecord - 1);
@@ -490,7 +498,8 @@ namespace Welririx.Core
 			public void AddOrder(string commonId, OrderByDirection dir)
 			{
 				string col = Column(commonId);
-				m_Order.Add(col + (dir == OrderByDirection.Descending ? " DESC" : " ASC"));
+				// NULL sorts first ascending and last descending, as in SQL Server.
+				m_Order.Add(col + (dir == OrderByDirection.Descending ? " DESC NULLS LAST" : " ASC NULLS FIRST"));
 				if (!col.StartsWith(m_Prefix + "t0.")) m_OrderCols.Add(col);
 			}
 
@@ -529,13 +538,18 @@ namespace Welririx.Core
 								m_Where.Add(col + " IN (SELECT " + sq.Column(sel.CommonID) + " FROM " + sq.FromSql + " WHERE " + sq.WhereSql + ")");
 								break;
 							default:
-								AddCondition(col + Op(op.Operator), op.Value is Enum ? Convert.ToInt32(op.Value) : op.Value);
+								// The value "null", as with Is, stands for SQL NULL.
+								if (string.Equals(op.Value as string, "null", StringComparison.OrdinalIgnoreCase) && (op.Operator == ComparisonOperator.Equal || op.Operator == ComparisonOperator.NotEqualTo))
+									m_Where.Add(col + (op.Operator == ComparisonOperator.Equal ? " IS NULL" : " IS NOT NULL"));
+								else
+									AddCondition(col + Op(op.Operator), op.Value is Enum ? Convert.ToInt32(op.Value) : op.Value);
 								break;
 						}
 						continue;
 					}
 					IDOpFreeForm ff = o as IDOpFreeForm;
-					if (ff != null) { m_Where.Add("(" + ff.Sql + ")"); continue; }
+					// Free-form SQL names the queried table by its own name (as the product's SQL does); here it is aliased.
+					if (ff != null) { m_Where.Add("(" + System.Text.RegularExpressions.Regex.Replace(ff.Sql, @"(?<![\w.])" + Table.Name + @"\.", m_Prefix + "t0.", System.Text.RegularExpressions.RegexOptions.IgnoreCase) + ")"); continue; }
 					IDOpExpression ex = o as IDOpExpression;
 					if (ex != null) { AddExpression(ex); continue; }
 				}

@@ -10,16 +10,10 @@ namespace Welririx.Core
 	/// <summary>Reads Welririx.settings.xml from the program's folder.</summary>
 	internal static class Settings
 	{
-		private static XElement s_Root;
-
+		/// <summary>The file as it is now: read at each use, so that a changed setting takes effect without a restart.</summary>
 		public static XElement Root
 		{
-			get
-			{
-				if (s_Root == null)
-					s_Root = XElement.Load(Path.Combine(AppContext.BaseDirectory, "Welririx.settings.xml"));
-				return s_Root;
-			}
+			get { return XElement.Load(Path.Combine(AppContext.BaseDirectory, "Welririx.settings.xml")); }
 		}
 
 		public static int Int(string element, string attribute)

@@ -147,7 +147,8 @@ namespace Welririx.Core.Data
 					{
 						if (parameters != null)
 							foreach (DBParameter p in parameters)
-								cmd.Parameters.Add(new NpgsqlParameter(p.Name.TrimStart('@', ':'), p.Value ?? DBNull.Value));
+								// A DbType.Date parameter is a date: its time of day is not used.
+								cmd.Parameters.Add(new NpgsqlParameter(p.Name.TrimStart('@', ':'), p.DbType == DbType.Date && p.Value is DateTime ? ((DateTime)p.Value).Date : p.Value ?? DBNull.Value));
 						if (fill != null)
 						{
 							DataTable t = new DataTable();

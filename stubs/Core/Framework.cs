@@ -17,11 +17,22 @@ namespace Welririx.Core
 		public const string GENERATOR_BUILD_VERSION = "8.4.0.0";
 	}
 
-	/// <summary>A member-wise copyable object.</summary>
+	/// <summary>A copyable object: the copy holds copies of the plain serializable objects in its fields (components stay shared).</summary>
 	[Serializable]
 	public abstract class CloneBase : ICloneable
 	{
-		public virtual object Clone() { return MemberwiseClone(); }
+		public virtual object Clone()
+		{
+			object copy = MemberwiseClone();
+			MethodInfo shallow = typeof(object).GetMethod("MemberwiseClone", BindingFlags.NonPublic | BindingFlags.Instance);
+			foreach (FieldInfo f in GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
+			{
+				object v = f.GetValue(this);
+				if (v != null && !(v is string) && !(v is IComponent) && v.GetType().IsClass && v.GetType().IsSerializable)
+					f.SetValue(copy, v is CloneBase ? ((CloneBase)v).Clone() : shallow.Invoke(v, null));
+			}
+			return copy;
+		}
 	}
 
 	/// <summary>Yes/no flag values stored as text.</summary>
@@ -43,11 +54,23 @@ namespace Welririx.Core
 			{
 				Type t;
 				if (s_Types.TryGetValue(typeName, out t)) return t;
-				t = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(typeName, false)).FirstOrDefault(x => x != null);
+				t = Assemblies().Select(a => a.GetType(typeName, false)).FirstOrDefault(x => x != null);
 				if (t == null) throw new TypeLoadException("No component class " + typeName);
 				s_Types[typeName] = t;
 				return t;
 			}
+		}
+
+		/// <summary>The product's assemblies, those beside the program loaded first, as the server loads its modules.</summary>
+		public static IEnumerable<Assembly> Assemblies()
+		{
+			foreach (string f in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "Welririx*.dll"))
+			{
+				AssemblyName n = AssemblyName.GetAssemblyName(f);
+				if (!AppDomain.CurrentDomain.GetAssemblies().Any(a => AssemblyName.ReferenceMatchesDefinition(a.GetName(), n)))
+					Assembly.Load(n);
+			}
+			return AppDomain.CurrentDomain.GetAssemblies().Where(a => a.GetName().Name.StartsWith("Welririx"));
 		}
 
 		public static object NewComponent(string typeName, IAccessUser user) { return NewComponent(typeName, null, user); }

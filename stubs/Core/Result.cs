@@ -93,9 +93,10 @@ namespace Welririx.Core
 				return this;
 			foreach (ResultItem item in other.m_Items)
 			{
-				if (item.Severity == ResultSeverity.Success && item.Code == 0)
+				// A bare success adds nothing; a success that carries a message keeps it.
+				if (item.Severity == ResultSeverity.Success && item.Code == 0 && string.IsNullOrEmpty(item.Description))
 					continue;
-				if (m_Items.Count == 1 && m_Items[0].Severity == ResultSeverity.Success && m_Items[0].Code == 0)
+				if (m_Items.Count == 1 && m_Items[0].Severity == ResultSeverity.Success && m_Items[0].Code == 0 && string.IsNullOrEmpty(m_Items[0].Description))
 					m_Items.Clear();
 				m_Items.Add(item);
 			}

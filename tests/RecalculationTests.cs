@@ -1,0 +1,281 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using Welririx.Core;
+using Welririx.Core.BatchManager.BatchTasks;
+using Welririx.Core.Data;
+using Welririx.Resources;
+using Welririx.WorkManagement;
+using Xunit;
+
+namespace Welririx.AssetManagement.AssetValuation.Tests
+{
+	/// <summary>
+	/// Job 3: the valuation viewer saves an edited valuation with CalculateDepreciationsAndUpdate, after
+	/// scheduled depreciation runs. Dates 1987-1992 only. Straight line, cost 10000, residual 1000, life 10,
+	/// acquired 1987-01-01; a year is 365.25 days, so 1987-01-01..1990-12-31 (1461 days) is exactly 4 years.
+	/// </summary>
+	public class RecalculationTests
+	{
+		private const string T = "AssetManagement_AssetValuation.";
+		private static readonly DateTime Acquired = new DateTime(1987, 1, 1), End88 = new DateTime(1988, 12, 31), End90 = new DateTime(1990, 12, 31), End91 = new DateTime(1991, 12, 31);
+		private static readonly object s_Lock = new object();
+		private static bool s_Periods;
+
+		/// <summary>Fiscal years and monthly accounting periods 1987-1992, made once (the database keeps them).</summary>
+		private static void EnsurePeriods()
+		{
+			lock (s_Lock)
+			{
+				if (s_Periods) return;
+				for (int y = 1987; y <= 1992; y++)
+				{
+					if (Rows("SELECT 1 FROM Resources.FISCALYEAR WHERE STARTDATE = @k", new DateTime(y, 1, 1)).Rows.Count == 0)
+					{
+						FiscalYear fy = (FiscalYear)ServerApplication.NewComponent("Welririx.Resources.FiscalYear", Db.User);
+						fy.StartDate = new DateTime(y, 1, 1);
+						fy.EndDate = new DateTime(y, 12, 31);
+						fy.Add().Assert();
+					}
+					for (int m = 1; m <= 12; m++)
+					{
+						if (Rows("SELECT 1 FROM Resources.ACCOUNTINGPERIOD WHERE STARTDATE = @k", new DateTime(y, m, 1)).Rows.Count > 0) continue;
+						AccountingPeriod p = (AccountingPeriod)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriod", Db.User);
+						p.StartDate = new DateTime(y, m, 1);
+						p.Add().Assert();
+					}
+				}
+				s_Periods = true;
+			}
+		}
+
+		private static DataTable Rows(string sql, object key)
+		{
+			DBParameterCollection ps = new DBParameterCollection();
+			ps.Add(new DBParameter("@k", key, ParameterDirection.Input));
+			DataServices.ExecSQL(CDBProvider.Default, sql, ps, out DataSet ds);
+			return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
+		}
+
+		private static AssetValuation Load(int key)
+		{
+			AssetValuation v = Db.New<AssetValuation>("AssetValuation");
+			v.ValuationKey = key;
+			v.LoadByKey().Assert();
+			return v;
+		}
+
+		/// <summary>
+		/// The host's part (as example/Program.cs): a valuation in a group, a scheduled depreciation run through
+		/// the batch manager to each date; then the viewer loads the valuation by key.
+		/// </summary>
+		private static AssetValuation Depreciated(out AssetValuationGroup group, params DateTime[] throughDates)
+		{
+			return Depreciated(out group, null, throughDates);
+		}
+
+		private static AssetValuation Depreciated(out AssetValuationGroup group, Action<Asset> workOrders, params DateTime[] throughDates)
+		{
+			EnsurePeriods();
+			AssetValuationBook book = Db.New<AssetValuationBook>("AssetValuationBook");
+			book.Code = Db.Code("R");
+			book.Add().Assert();
+			group = Db.New<AssetValuationGroup>("AssetValuationGroup");
+			group.AssetValuationGroupID = Db.Code("RG");
+			group.Add().Assert();
+			Asset asset = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", Db.User);
+			asset.ID = Db.Code("RA");
+			asset.Add().Assert();
+
+			AssetValuation v = Db.New<AssetValuation>("AssetValuation");
+			v.Asset = asset;
+			v.BookID = book;
+			v.AcquisitionDate = Acquired;
+			v.InitialCost = 10000m;
+			v.ExpectedLife = 10;
+			v.ResidualValue = 1000m;
+			v.DepreciationType = DepreciationMethod.StraightLine;
+			v.Add().Assert();
+			group.AddValuationToGroup(v.ValuationKey).Assert();
+			if (workOrders != null) workOrders(asset);
+
+			foreach (DateTime through in throughDates)
+			{
+				IAssetValuationRun run = new AssetValuationFunctions(Db.User).Run.StartValuationRun(through, group, AssValRunType.Depreciation);
+				run.Add().Assert();
+				AssetDepreciationCollectionBatchConfig condition = new AssetDepreciationCollectionBatchConfig();
+				condition.configs.Add(new AssetDepreciationBatchConfig
+				{
+					AssetValuationRunKey = run.AssetValuationRunNumberKey,
+					SelectedAssetValuationGroupKey = group.AssetValuationGroupKey,
+					SelectedAssetValuationBookCodes = book.Code,
+					CalculatedThroughDate = through,
+					EffectiveDate = through
+				});
+				StringWriter xml = new StringWriter();
+				new XmlSerializer(typeof(AssetDepreciationCollectionBatchConfig)).Serialize(xml, condition);
+				IWelririxBatchTask task = BatchManager.Schedule(Db.User, "1", xml.ToString());
+				BatchManager.Run(typeof(ValuationDepreciation).FullName, task).Assert();
+			}
+			return Load(v.ValuationKey);
+		}
+
+		/// <summary>A completed work order on the asset with one labour cost: "CAPITA" capital, "EXPENS" maintenance.</summary>
+		private static void WorkOrder(Asset asset, DateTime completed, string valuationType, decimal cost)
+		{
+			WorkOrder wo = (WorkOrder)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrder", Db.User);
+			wo.Asset = asset;
+			wo.InitiatedDateTime = completed.AddDays(-20);
+			wo.CompletedDateTime = wo.EffectiveDate = completed;
+			wo.IsCompleted = true;
+			wo.AssetValuationType = valuationType;
+			wo.Add().Assert();
+			IWorkOrderCost labour = (IWorkOrderCost)ServerApplication.NewComponent("Welririx.WorkManagement.LaborCost", Db.User);
+			labour.WorkOrder = wo.WorkOrderKey;
+			labour.TotalCost = cost;
+			labour.Add().Assert();
+		}
+
+		/// <summary>Rows of a table for the valuation, oldest first.</summary>
+		private static DataRow[] Of(string table, int valuationKey, string order)
+		{
+			return Rows("SELECT * FROM " + T + table + " WHERE ASSVALKEY = @k ORDER BY " + order, valuationKey).Rows.Cast<DataRow>().ToArray();
+		}
+
+		private static decimal D(DataRow r, string c) { return r[c] is DBNull ? 0m : Convert.ToDecimal(r[c]); }
+
+		[Fact]
+		public void EditedCostAfterARunRebuildsTheDepreciationsWithJournalRunHistoryAndMovements()
+		{
+			// The run to 1990-12-31 cuts a period the day before the capital order of 1989-01-01 (1000):
+			// 731 days, 9000/10 x 731/365.25 = 1801.23; then 730 days on 10000 - 1801.23 + 1000 = 9198.77
+			// with residual life 10 - 2.001369: 8198.77/7.998631 x 730/365.25 = 2048.64. Maintenance 250 in 1988.
+			AssetValuation v = Depreciated(out AssetValuationGroup group, a =>
+			{
+				WorkOrder(a, new DateTime(1989, 1, 1), "CAPITA", 1000m);
+				WorkOrder(a, new DateTime(1988, 5, 10), "EXPENS", 250m);
+			}, End90);
+			v.InitialCost = 12000m;
+			Assert.True(v.CalculateDepreciationsAndUpdate().IsSuccess);
+
+			// Rebuilt on 12000: 11000/10 x 731/365.25 = 2201.51; 12000 - 2201.51 + 1000 = 10798.49,
+			// 9798.49/7.998631 x 730/365.25 = 2448.36.
+			DataRow[] rebuilt = Of("ASSDEPRE", v.ValuationKey, "DEPRECKEY").Where(r => Convert.ToInt32(r["RECLNO"]) == 1).ToArray();
+			Assert.Equal(new[] { End88, End90 }, rebuilt.Select(r => (DateTime)r["DEPRECDATE"]));
+			Assert.Equal(new[] { 2201.51m, 2448.36m }, rebuilt.Select(r => D(r, "DEPRECAMT")));
+			Assert.Equal(new[] { 12000m, 10798.49m }, rebuilt.Select(r => D(r, "WRITEDNVAL")));
+			AssetValuation saved = Load(v.ValuationKey);
+			Assert.Equal(8350.13m, saved.WrittenDownValue);          // 10798.49 - 2448.36
+			Assert.Equal(4649.87m, saved.AccumulatedDepreciation);   // 2201.51 + 2448.36
+			Assert.Equal(13000m, saved.RevaluedAmount);              // 12000 + the capital order
+			Assert.Equal(1000m, saved.CapitalExpense);               // the orders count once, as before the edit
+			Assert.Equal(250m, saved.MaintenanceExpense);
+			Assert.Equal(End90, saved.ValuationDate);
+
+			// The cost difference is journalled; one new run (in the group, now the group's last) holds both rows.
+			DataRow journal = Of("ASSVALJOURNALDETAILS", v.ValuationKey, "ASSVALJOURNALDETAILSKEY").Last();
+			Assert.Equal((short)AssetValuationJournalTranType.AssetInitialCost, Convert.ToInt16(journal["TRANSACTIONTYPE"]));
+			Assert.Equal(2000m, D(journal, "AMOUNT"));
+			int runKey = Convert.ToInt32(rebuilt[0]["ASSVALRUNKEY"]);
+			Assert.Equal(runKey, Convert.ToInt32(rebuilt[1]["ASSVALRUNKEY"]));
+			DataRow run = Rows("SELECT * FROM " + T + "ASSVALRUN WHERE ASSVALRUNKEY = @k", runKey).Rows[0];
+			Assert.Equal(group.AssetValuationGroupKey, Convert.ToInt32(run["ASSVALGRPKEY"]));
+			Assert.Equal((short)AssValRunType.AssetValuation, Convert.ToInt16(run["RUNTYPE"]));
+			Assert.Equal(2, Convert.ToInt32(run["NUMDEPRE"]));
+			Assert.Equal(End90, (DateTime)run["VALDTTM"]);
+			Assert.Equal(runKey, Convert.ToInt32(Rows("SELECT LASTRUNKEY FROM " + T + "ASSVALGRP WHERE GROUPKEY = @k", group.AssetValuationGroupKey).Rows[0][0]));
+
+			// One history row per rebuilt depreciation, each with its own date and written-down value.
+			DataRow[] history = Of("ASSVALH", v.ValuationKey, "ASSVALHISTKEY").Where(r => Convert.ToInt32(r["ASSVALRUNKEY"]) == runKey).ToArray();
+			Assert.Equal(new[] { End88, End90 }, history.Select(r => (DateTime)r["VALDATE"]));
+			Assert.Equal(new[] { 9798.49m, 8350.13m }, history.Select(r => D(r, "WRITEDNVAL")));
+
+			// Both rows take effect on the run's date (1990-12-31): the movement of December 1990 is built for the
+			// first and replaced for the second.
+			Assert.Equal(new DateTime(1990, 12, 1), (DateTime)Of("ASSVALMOVEMENT", v.ValuationKey, "EFFECTIVEDTTM").Single()["EFFECTIVEDTTM"]);
+		}
+
+		[Fact]
+		public void EditedAcquisitionDateRebuildsFromTheNewestRowsWithoutJournalOrDuplicateMovements()
+		{
+			AssetValuation v = Depreciated(out _, End90, End91);
+			v.AcquisitionDate = new DateTime(1987, 7, 1);
+			Assert.True(v.CalculateDepreciationsAndUpdate().IsSuccess);
+			// 1987-07-01..1990-12-31 is 1280 days: 9000/10 x 1280/365.25 = 3154.00 (WDV 6846, residual life
+			// 10 - 3.50445 = 6.49555); then 5846/6.49555 x 365/365.25 = 899.38.
+			AssetValuation saved = Load(v.ValuationKey);
+			Assert.Equal(4053.38m, saved.AccumulatedDepreciation);
+			Assert.Equal(5946.62m, saved.WrittenDownValue);
+
+			// A second edit rebuilds the rows of the first (recalculation 1) as recalculation 2, and replaces the
+			// movements of the periods it touches.
+			saved.AcquisitionDate = new DateTime(1988, 1, 1);
+			Assert.True(saved.CalculateDepreciationsAndUpdate().IsSuccess);
+			DataRow[] rows = Of("ASSDEPRE", v.ValuationKey, "DEPRECKEY");
+			Assert.Equal(new[] { 0, 0, 1, 1, 2, 2 }, rows.Select(r => Convert.ToInt32(r["RECLNO"])));
+			Assert.Equal(rows[2]["DEPRECKEY"], rows[4]["RECLDEPKEY"]);
+			Assert.Single(Of("ASSVALJOURNALDETAILS", v.ValuationKey, "ASSVALJOURNALDETAILSKEY"));   // the creation only
+			Assert.Equal(2, Of("ASSVALMOVEMENT", v.ValuationKey, "EFFECTIVEDTTM").Length);
+		}
+
+		[Fact]
+		public void DisposalDateSetFirstTimeDepreciatesToItAndBooksTheProfitOrLoss()
+		{
+			AssetValuation v = Depreciated(out _, End90);
+			v.DisposalDate = new DateTime(1991, 6, 30);
+			v.DisposalValue = 5000m;
+			Assert.True(v.CalculateDepreciationsAndUpdate().IsSuccess);
+
+			// 1991-01-01..06-30 is 181 days: 5400/6 x 181/365.25 = 446.00, flagged as the disposal calculation.
+			DataRow last = Of("ASSDEPRE", v.ValuationKey, "DEPRECKEY").Last();
+			Assert.Equal(446m, D(last, "DEPRECAMT"));
+			Assert.Equal(new DateTime(1991, 6, 30), (DateTime)last["DEPRECDATE"]);
+			Assert.Equal("Y", last["DISPSLFLAG"]);
+			AssetValuation saved = Load(v.ValuationKey);
+			Assert.Equal(4046m, saved.AccumulatedDepreciation);    // 3600 + 446
+			Assert.Equal(-954m, saved.ProfitLoss);                 // 5000 - 10000 + 4046
+			Assert.Equal(0m, saved.WrittenDownValue);
+			DataRow run = Rows("SELECT * FROM " + T + "ASSVALRUN WHERE ASSVALRUNKEY = @k", Convert.ToInt32(last["ASSVALRUNKEY"])).Rows[0];
+			Assert.Equal((short)AssValRunType.Disposal, Convert.ToInt16(run["RUNTYPE"]));
+			Assert.Equal(new DateTime(1991, 6, 1), (DateTime)Of("ASSVALMOVEMENT", v.ValuationKey, "EFFECTIVEDTTM").Single()["EFFECTIVEDTTM"]);
+		}
+
+		[Fact]
+		public void EditTouchingNeitherCostDateNorDisposalIsAPlainUpdate()
+		{
+			AssetValuation v = Depreciated(out _, End90);
+			int rows = Of("ASSDEPRE", v.ValuationKey, "DEPRECKEY").Length, histories = Of("ASSVALH", v.ValuationKey, "ASSVALHISTKEY").Length;
+			v.ExpectedLife = 12;
+			v.Comments = "Life extended";
+			Assert.True(v.CalculateDepreciationsAndUpdate().IsSuccess);
+
+			AssetValuation saved = Load(v.ValuationKey);
+			Assert.Equal(8.0, saved.DepreciationResidualLife, 6);  // 6 left after 4 of 10 years, + 2
+			Assert.Equal(6400m, saved.WrittenDownValue);
+			Assert.Equal("Life extended", saved.Comments);
+			Assert.Equal(rows, Of("ASSDEPRE", v.ValuationKey, "DEPRECKEY").Length);
+			DataRow[] history = Of("ASSVALH", v.ValuationKey, "ASSVALHISTKEY");
+			Assert.Equal(histories + 1, history.Length);
+			Assert.Equal(1, Convert.ToInt32(history.Last()["ASSVALRUNKEY"]));
+		}
+
+		[Fact]
+		public void InvalidEditReturnsTheMessageAndWritesNothing()
+		{
+			AssetValuation v = Depreciated(out _, End90);
+			int histories = Of("ASSVALH", v.ValuationKey, "ASSVALHISTKEY").Length;
+			v.InitialCost = 12000m;
+			v.DisposalDate = new DateTime(1990, 6, 30);   // before the last depreciation (1990-12-31)
+			Result r = v.CalculateDepreciationsAndUpdate();
+
+			Assert.False(r.IsSuccess);
+			Assert.Equal("Invalid Disposal Date. The disposal date must be after the last recalculation date.", r.Description);
+			Assert.Equal(10000m, Load(v.ValuationKey).InitialCost);
+			Assert.Equal(histories, Of("ASSVALH", v.ValuationKey, "ASSVALHISTKEY").Length);
+			Assert.Single(Of("ASSDEPRE", v.ValuationKey, "DEPRECKEY"));
+			Assert.Single(Of("ASSVALJOURNALDETAILS", v.ValuationKey, "ASSVALJOURNALDETAILSKEY"));
+		}
+	}
+}
