@@ -648,9 +648,9 @@ namespace Welririx.AssetManagement.AssetValuation
                 }
                 else
                 {
-                    // The reused entry starts again at recalculation number 0 with original
-                    // depreciation key 1.
-                    ACP = oAVCPC.Item(oAVCPC.Count - 1);
+                    // A copy of the last entry (which stays the parameters of its own depreciation)
+                    // starts again at recalculation number 0 with original depreciation key 1.
+                    ACP = (AssetValuationCalculationParameters)oAVCPC.Item(oAVCPC.Count - 1).Clone();
                     ACP.RecalculationNumber = 0;
                     ACP.originalDeprecKey = 1;
                 }

@@ -138,7 +138,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			labour.Add().Assert();
 		}
 
-		/// <summary>Rows of a table for the valuation, oldest first.</summary>
+		/// <summary>Rows of a table for the valuation, in the given order.</summary>
 		private static DataRow[] Of(string table, int valuationKey, string order)
 		{
 			return Rows("SELECT * FROM " + T + table + " WHERE ASSVALKEY = @k ORDER BY " + order, valuationKey).Rows.Cast<DataRow>().ToArray();
@@ -193,8 +193,11 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal(new[] { 9798.49m, 8350.13m }, history.Select(r => D(r, "WRITEDNVAL")));
 
 			// Both rows take effect on the run's date (1990-12-31): the movement of December 1990 is built for the
-			// first and replaced for the second.
-			Assert.Equal(new DateTime(1990, 12, 1), (DateTime)Of("ASSVALMOVEMENT", v.ValuationKey, "EFFECTIVEDTTM").Single()["EFFECTIVEDTTM"]);
+			// first and replaced for the second; it holds the rebuilt depreciation of the period, not the old 2048.64.
+			DataRow movement = Of("ASSVALMOVEMENT", v.ValuationKey, "EFFECTIVEDTTM").Single();
+			Assert.Equal(new DateTime(1990, 12, 1), (DateTime)movement["EFFECTIVEDTTM"]);
+			Assert.Equal(2448.36m, D(movement, "DEPRECCP"));
+			Assert.Equal(4649.87m, D(movement, "ACCUMDEPRECPE"));
 		}
 
 		[Fact]
@@ -221,7 +224,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		}
 
 		[Fact]
-		public void DisposalDateSetFirstTimeDepreciatesToItAndBooksTheProfitOrLoss()
+		public void DisposalSetFirstTimeDepreciatesToItOrToAnEarlierHeldForSaleDate()
 		{
 			AssetValuation v = Depreciated(out _, End90);
 			v.DisposalDate = new DateTime(1991, 6, 30);
@@ -240,6 +243,40 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			DataRow run = Rows("SELECT * FROM " + T + "ASSVALRUN WHERE ASSVALRUNKEY = @k", Convert.ToInt32(last["ASSVALRUNKEY"])).Rows[0];
 			Assert.Equal((short)AssValRunType.Disposal, Convert.ToInt16(run["RUNTYPE"]));
 			Assert.Equal(new DateTime(1991, 6, 1), (DateTime)Of("ASSVALMOVEMENT", v.ValuationKey, "EFFECTIVEDTTM").Single()["EFFECTIVEDTTM"]);
+
+			// Held for sale before the disposal: the depreciation stops there. 1991-01-01..03-31 is 90 days:
+			// 5400/6 x 90/365.25 = 221.77; profit or loss 5000 - 10000 + 3821.77 = -1178.23.
+			AssetValuation held = Depreciated(out _, End90);
+			held.ToBeSoldDate = new DateTime(1991, 3, 31);
+			held.DisposalDate = new DateTime(1991, 6, 30);
+			held.DisposalValue = 5000m;
+			Assert.True(held.CalculateDepreciationsAndUpdate().IsSuccess);
+			last = Of("ASSDEPRE", held.ValuationKey, "DEPRECKEY").Last();
+			Assert.Equal(new DateTime(1991, 3, 31), (DateTime)last["DEPRECDATE"]);
+			Assert.Equal(221.77m, D(last, "DEPRECAMT"));
+			Assert.Equal(new[] { "N", "Y" }, new[] { last["DISPSLFLAG"], last["TOBESOLDFLAG"] });
+			Assert.Equal(-1178.23m, Load(held.ValuationKey).ProfitLoss);
+		}
+
+		[Fact]
+		public void CostEditedWithAFirstDisposalRebuildsThenDepreciatesToTheDisposal()
+		{
+			AssetValuation v = Depreciated(out _, End90);
+			v.InitialCost = 12000m;
+			v.DisposalDate = new DateTime(1991, 6, 30);
+			v.DisposalValue = 5000m;
+			Assert.True(v.CalculateDepreciationsAndUpdate().IsSuccess);
+
+			// Rebuilt 11000/10 x 4 = 4400 (WDV 7600), then 6600/6 x 181/365.25 = 545.11 to the disposal, in one run.
+			DataRow[] added = Of("ASSDEPRE", v.ValuationKey, "DEPRECKEY").Skip(1).ToArray();
+			Assert.Equal(new[] { 4400m, 545.11m }, added.Select(r => D(r, "DEPRECAMT")));
+			AssetValuation saved = Load(v.ValuationKey);
+			Assert.Equal(-2054.89m, saved.ProfitLoss);              // 5000 - 12000 + 4945.11
+			Assert.Equal(0m, saved.WrittenDownValue);
+			// Each step's history keeps its own figures: the rebuilt step is not overwritten by the disposal's.
+			DataRow[] history = Of("ASSVALH", v.ValuationKey, "ASSVALHISTKEY").Where(r => r["ASSVALRUNKEY"].Equals(added[0]["ASSVALRUNKEY"])).ToArray();
+			Assert.Equal(new[] { End90, new DateTime(1991, 6, 30) }, history.Select(r => (DateTime)r["VALDATE"]));
+			Assert.Equal(new[] { 4400m, 4945.11m }, history.Select(r => D(r, "ACCDEPREC")));
 		}
 
 		[Fact]

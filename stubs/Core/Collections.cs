@@ -89,6 +89,8 @@ namespace Welririx.Core.Business
 				m_OrderBy.Add(new KeyValuePair<string, OrderByDirection>(Convert.ToString(columnAndDirectionPairs[i]), dir));
 				if (i + 1 < columnAndDirectionPairs.Length && columnAndDirectionPairs[i + 1] is OrderByDirection) i++;
 			}
+			// Rows already loaded by a parent's filter are read again in the new order when next read.
+			if (IsDataLoaded && ComponentStore.HasFilter(this)) IsDataLoaded = false;
 			return Result.Success;
 		}
 

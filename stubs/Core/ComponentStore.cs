@@ -262,11 +262,20 @@ namespace Welririx.Core
 			CDBProvider p = c.GetProvider();
 			EnsureTable(p, t);
 			DataSet ks = new DataSet();
-			// Above every key given before, deleted or not, as an identity column does.
-			string seq = "'" + t.FullName + "_keyseq'";
-			p.Execute("SELECT setval(" + seq + ", GREATEST(nextval(" + seq + "), (SELECT COALESCE(MAX(" + key + "), 1) + 1 FROM " + t.FullName + ")))", null, ks);
+			p.Execute("SELECT nextval(" + KeySequence(p, t, key) + ")", null, ks);
 			kf.SetValue(data, Convert.ToInt32(ks.Tables[0].Rows[0][0]));
 			data.SetNotNull(key);
+		}
+
+		/// <summary>
+		/// The quoted name of the table's key sequence, brought above every key in the table, so that
+		/// keys go up from 2 and a deleted row's key is never given again, as an identity column does.
+		/// </summary>
+		public static string KeySequence(CDBProvider p, SchemaTable t, string key)
+		{
+			string seq = "'" + t.FullName + "_keyseq'";
+			p.Execute("SELECT setval(" + seq + ", GREATEST(nextval(" + seq + "), (SELECT COALESCE(MAX(" + key + "), 1) + 1 FROM " + t.FullName + ")), false)", null, new DataSet());
+			return seq;
 		}
 
 		public static Result Update(Component c)

@@ -58,7 +58,7 @@ namespace Welririx.Core.Data.StmtHandler.SqlBuilder
 
 		public void SetLiteralValueFor(string column, string literal) { m_Rows[m_Rows.Count - 1][column] = literal; }
 
-		/// <summary>Inserts the rows; a self-incrementing key the rows leave out is numbered after the highest one.</summary>
+		/// <summary>Inserts the rows; a self-incrementing key the rows leave out is taken from the table's key sequence.</summary>
 		public Result Execute(ref int count)
 		{
 			count = 0;
@@ -70,12 +70,12 @@ namespace Welririx.Core.Data.StmtHandler.SqlBuilder
 				List<string> cols = m_Rows.SelectMany(r => r.Keys).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
 				string keySeed = null;
 				if (key != null && !cols.Contains(key.Name, StringComparer.OrdinalIgnoreCase))
-					keySeed = "(SELECT GREATEST(COALESCE(MAX(" + key.Name + "), 1), 1) FROM " + m_Table.FullName + ")";
+					keySeed = "nextval(" + ComponentStore.KeySequence(m_Provider, m_Table, key.Name) + ")";
 				List<string> values = new List<string>();
 				for (int i = 0; i < m_Rows.Count; i++)
 				{
 					List<string> v = cols.Select(c => m_Rows[i].ContainsKey(c) ? m_Rows[i][c] : "NULL").ToList();
-					if (keySeed != null) v.Insert(0, keySeed + " + " + (i + 1));
+					if (keySeed != null) v.Insert(0, keySeed);
 					values.Add("(" + string.Join(", ", v) + ")");
 				}
 				if (keySeed != null) cols.Insert(0, key.Name);
