@@ -36,7 +36,7 @@ namespace Welririx.AssetManagement.AssetValuation
 	}
 
 	/// <summary>
-	/// The type of a valuation run (ASSVALRUN.RUNTYPE, a short; 0 is null).
+	/// The type of a valuation run (ASSVALRUN.RUNTYPE, a short; 0 is the empty value).
 	/// </summary>
 	/// <remarks>
 	/// Runs are made with the names Delta (the default of StartValuationRun), Depreciation,
@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement.AssetValuation
 	}
 
 	/// <summary>
-	/// The stage of a valuation run (ASSVALRUN.STAGE, a short, default 1; 0 is null).
+	/// The stage of a valuation run (ASSVALRUN.STAGE, a short, default 1; 0 is the empty value).
 	/// </summary>
 	public enum AssValStage : short
 	{
@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.AssetValuation
 
 	/// <summary>
 	/// The transaction type of a valuation journal and journal detail (TRANSTYPE and
-	/// TRANSACTIONTYPE, shorts; <see cref="Null"/>, 0, is stored as null).
+	/// TRANSACTIONTYPE, shorts; <see cref="Null"/>, 0, is the empty value).
 	/// </summary>
 	/// <remarks>
 	/// The recalculation writes the journal detail of an initial cost change as AssetInitialCost;
@@ -119,7 +119,7 @@ namespace Welririx.AssetManagement.AssetValuation
 	/// <summary>
 	/// The date restriction a valuation book puts on depreciation and revaluation dates
 	/// (ASSVALBOOK.DEPRECDATEOPTIONS and REVALDATEOPTIONS, shorts, default 0;
-	/// <see cref="None"/>, 0, is stored as null).
+	/// <see cref="None"/>, 0, is the empty value).
 	/// </summary>
 	public enum AssetValuationBookDateRestrictions : short
 	{
@@ -131,7 +131,7 @@ namespace Welririx.AssetManagement.AssetValuation
 	}
 
 	/// <summary>
-	/// The revaluation method (ASSREVAL.REVALMTHD, a short; 0 is null).
+	/// The revaluation method (ASSREVAL.REVALMTHD, a short; 0 is the empty value).
 	/// </summary>
 	/// <remarks>
 	/// There are two methods under five names. A net revaluation takes the market value as the new
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement.AssetValuation
 	}
 
 	/// <summary>
-	/// The side of a valuation journal (ASSVALJOURNAL.DEBITCREDIT, a short; 0 is null).
+	/// The side of a valuation journal (ASSVALJOURNAL.DEBITCREDIT, a short; 0 is the empty value).
 	/// </summary>
 	public enum DebitCreditTransaction : short
 	{

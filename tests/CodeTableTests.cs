@@ -28,9 +28,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal("Changed", again.Description);
 			Assert.True(again.Delete().IsSuccess);
 
-			AssetValuationBook gone = Db.New<AssetValuationBook>("AssetValuationBook");
-			gone.Code = code;
-			Assert.True(gone.LoadByKey().IsNoDataFound);
+			Assert.False(Db.Exists<AssetValuationBook>("AssetValuationBook", x => x.Code = code));
 		}
 
 		[Theory]
@@ -62,9 +60,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.False(expired.IsEffective);
 			Assert.True(expired.Delete().IsSuccess);
 
-			ComponentCode gone = Db.New<ComponentCode>(table);
-			gone.Code = code;
-			Assert.True(gone.LoadByKey().IsNoDataFound);
+			Assert.False(Db.Exists<ComponentCode>(table, x => x.Code = code));
 		}
 
 		[Fact]

@@ -1,10 +1,6 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.BatchManager.BatchTasks;
-using Welririx.Core.Data;
 using Welririx.Resources;
 using Welririx.WorkManagement;
 using Xunit;
@@ -18,150 +14,34 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 	/// </summary>
 	public class DepreciationRunTests
 	{
-		private static bool s_CalendarReady;
+		static DepreciationRunTests()
+		{
+			Db.Calendar(1981, 1986, 1982, 1984, 7);
+			Db.Period(D(1986, 6, 30), true);
+		}
 
-		private static T New<T>(string type) { return (T)ServerApplication.NewComponent(type, Db.User); }
 		private static DateTime D(int y, int m, int d) { return new DateTime(y, m, d); }
-		private static AssetValuationFunctions Fun() { return new AssetValuationFunctions(Db.User); }
-
-		/// <summary>The periods and fiscal years of this file, added once (the database keeps them between runs).</summary>
-		private static void Calendar()
-		{
-			if (s_CalendarReady) return;
-			var have = Fun().Period.GetAllAccountingPeriods().OfType<IAccountingPeriod>()
-				.Select(p => (p.StartDate, p.IsYearEndAdjPeriod)).ToHashSet();
-			for (DateTime m = D(1981, 1, 1); m.Year <= 1986; m = m.AddMonths(1))
-				if (!have.Contains((m, false))) AddPeriod(m, false);
-			if (!have.Contains((D(1986, 6, 30), true))) AddPeriod(D(1986, 6, 30), true);
-			for (int y = 1982; y <= 1984; y++)
-			{
-				IFiscalYearCollection fys = New<IFiscalYearCollection>("Welririx.Resources.FiscalYearCollection");
-				fys.GetFiscalYearOfYear(y + 1);
-				if (fys.OfType<IFiscalYear>().Any(f => f.StartDate == D(y, 7, 1))) continue;
-				FiscalYear fy = New<FiscalYear>("Welririx.Resources.FiscalYear");
-				fy.StartDate = D(y, 7, 1);
-				fy.EndDate = D(y + 1, 6, 30);
-				fy.Add().Assert();
-			}
-			s_CalendarReady = true;
-		}
-
-		private static void AddPeriod(DateTime start, bool yearEndAdjustment)
-		{
-			AccountingPeriod p = New<AccountingPeriod>("Welririx.Resources.AccountingPeriod");
-			p.StartDate = start;
-			p.IsYearEndAdjPeriod = yearEndAdjustment;
-			p.Add().Assert();
-		}
-
-		private static AssetValuationBook Book(AssetValuationBookDateRestrictions option = AssetValuationBookDateRestrictions.None)
-		{
-			AssetValuationBook book = Db.New<AssetValuationBook>("AssetValuationBook");
-			book.Code = Db.Code("D");
-			book.Description = "Depreciation run book";
-			book.DeprecDateOptions = option;
-			book.Add().Assert();
-			return book;
-		}
-
-		private static AssetValuation Valuation(AssetValuationBook book, DateTime acquired, decimal cost, double life, decimal residual,
-			DepreciationMethod method = DepreciationMethod.StraightLineCostValue, double rate = 0)
-		{
-			Asset asset = New<Asset>("Welririx.AssetManagement.Asset");
-			asset.ID = Db.Code("A");
-			asset.Add().Assert();
-			AssetValuation v = Db.New<AssetValuation>("AssetValuation");
-			v.Asset = asset;
-			v.BookID = book;
-			v.AcquisitionDate = acquired;
-			v.InitialCost = cost;
-			v.ExpectedLife = life;
-			v.ResidualValue = residual;
-			v.DepreciationType = method;
-			v.DepreciationRate = rate;
-			v.Add().Assert();
-			return v;
-		}
-
-		private static AssetValuationGroup Group(params AssetValuation[] valuations)
-		{
-			AssetValuationGroup group = Db.New<AssetValuationGroup>("AssetValuationGroup");
-			group.AssetValuationGroupID = Db.Code("G");
-			group.Description = "Depreciation run group";
-			group.Add().Assert();
-			foreach (AssetValuation v in valuations) group.AddValuationToGroup(v.ValuationKey).Assert();
-			return group;
-		}
-
-		/// <summary>The host's part: the run record as the scheduling screen makes it, then the scheduled batch.</summary>
-		private static Result Run(AssetValuationGroup group, string bookCodes, DateTime through, out IAssetValuationRun run, double rate = 0)
-		{
-			run = Fun().Run.StartValuationRun(through, group, AssValRunType.Depreciation);
-			run.Add().Assert();
-			Result result = Schedule(Config(run.AssetValuationRunNumberKey, group.AssetValuationGroupKey, bookCodes, through, rate));
-			run = LoadRun(run.AssetValuationRunNumberKey);
-			return result;
-		}
-
-		private static AssetDepreciationBatchConfig Config(int runKey, int groupKey, string bookCodes, DateTime through, double rate = 0)
-		{
-			return new AssetDepreciationBatchConfig
-			{
-				AssetValuationRunKey = runKey,
-				SelectedAssetValuationGroupKey = groupKey,
-				SelectedAssetValuationBookCodes = bookCodes,
-				CalculatedThroughDate = through,
-				DepreciationRate = rate,
-				EffectiveDate = through
-			};
-		}
-
-		private static Result Schedule(params AssetDepreciationBatchConfig[] configs)
-		{
-			AssetDepreciationCollectionBatchConfig condition = new AssetDepreciationCollectionBatchConfig();
-			foreach (AssetDepreciationBatchConfig c in configs) condition.configs.Add(c);
-			StringWriter xml = new StringWriter();
-			new XmlSerializer(typeof(AssetDepreciationCollectionBatchConfig)).Serialize(xml, condition);
-			return BatchManager.Run(typeof(ValuationDepreciation).FullName, BatchManager.Schedule(Db.User, "1", xml.ToString()));
-		}
-
-		private static IAssetValuationRun LoadRun(int key)
-		{
-			IAssetValuationRun run = New<IAssetValuationRun>("Welririx.AssetManagement.AssetValuation.AssetValuationRun");
-			run.AssetValuationRunNumberKey = key;
-			run.LoadByKey().Assert();
-			return run;
-		}
-
-		private static AssetValuation Reload(AssetValuation v)
-		{
-			AssetValuation back = Db.New<AssetValuation>("AssetValuation");
-			back.ValuationKey = v.ValuationKey;
-			back.LoadByKey().Assert();
-			return back;
-		}
 
 		private static IValuationDepreciation[] Depreciations(AssetValuation v)
 		{
-			return Reload(v).ValuationDepreciations.OfType<IValuationDepreciation>().OrderBy(d => d.CalculatedThroughDate).ToArray();
+			return Db.Reload(v).ValuationDepreciations.OfType<IValuationDepreciation>().OrderBy(d => d.CalculatedThroughDate).ToArray();
 		}
 
 		[Fact]
 		public void ScheduledRunDepreciatesSelectedBookAndCompletesRun()
 		{
-			Calendar();
-			AssetValuationBook book = Book(), other = Book();
-			AssetValuation straight = Valuation(book, D(1982, 1, 1), 10000m, 10, 1000m);
-			AssetValuation later = Valuation(book, D(1984, 3, 1), 5000m, 5, 0m);
-			AssetValuation shortLife = Valuation(book, D(1982, 1, 1), 3000m, 1, 200m);
-			AssetValuation otherBook = Valuation(other, D(1982, 1, 1), 10000m, 10, 1000m);
-			AssetValuationGroup group = Group(straight, later, shortLife, otherBook);
+			AssetValuationBook book = Db.Book(), other = Db.Book();
+			AssetValuation straight = Db.Valuation(book, D(1982, 1, 1), 10000m, 10, 1000m);
+			AssetValuation later = Db.Valuation(book, D(1984, 3, 1), 5000m, 5, 0m);
+			AssetValuation shortLife = Db.Valuation(book, D(1982, 1, 1), 3000m, 1, 200m);
+			AssetValuation otherBook = Db.Valuation(other, D(1982, 1, 1), 10000m, 10, 1000m);
+			AssetValuationGroup group = Db.Group(straight, later, shortLife, otherBook);
 
-			Result result = Run(group, book.Code, D(1983, 12, 31), out IAssetValuationRun run);
+			Result result = Db.Depreciate(group, book.Code, D(1983, 12, 31), out IAssetValuationRun run);
 
 			Assert.True(result.IsSuccess, result.Message);
 			// 1 Jan 1982 - 31 Dec 1983 = 730 days = 730/365.25 years; (10000 - 1000) / 10 * 1.998631 = 1798.768 -> 1798.77
-			AssetValuation v = Reload(straight);
+			AssetValuation v = Db.Reload(straight);
 			Assert.Equal(8201.23m, v.WrittenDownValue);
 			Assert.Equal(1798.77m, v.AccumulatedDepreciation);
 			Assert.Equal(1798.77m, v.AnnualDepreciation);
@@ -176,98 +56,57 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 			// Life over within the window: (3000 - 200) / 1 * 1.998631 = 5596.17, capped at 3000 - 200.
 			Assert.Equal(2800m, Assert.Single(Depreciations(shortLife)).CalculatedDepreciationAmount);
-			Assert.Equal(200m, Reload(shortLife).WrittenDownValue);
-			Assert.Equal(0, Reload(shortLife).DepreciationResidualLife);
+			Assert.Equal(200m, Db.Reload(shortLife).WrittenDownValue);
+			Assert.Equal(0, Db.Reload(shortLife).DepreciationResidualLife);
 
 			// Acquired after the through date: skipped (2827012) while the others are processed.
 			Assert.Empty(Depreciations(later));
-			Assert.Equal(5000m, Reload(later).WrittenDownValue);
+			Assert.Equal(5000m, Db.Reload(later).WrittenDownValue);
 			Assert.DoesNotContain(History(later), h => h.AssetValuationRunKey == run.AssetValuationRunNumberKey);
 			// Book not selected: left alone.
 			Assert.Empty(Depreciations(otherBook));
-			Assert.Equal(10000m, Reload(otherBook).WrittenDownValue);
+			Assert.Equal(10000m, Db.Reload(otherBook).WrittenDownValue);
 
 			// Two records added, three valuations of the selected book tried.
 			Assert.Equal(AssetValuationRunStatus.OK, run.StatusComplete);
 			Assert.Equal(2, run.NumDepre);
 			Assert.Equal(3, run.NumVal);
-			AssetValuationGroup g = Db.New<AssetValuationGroup>("AssetValuationGroup");
-			g.AssetValuationGroupKey = group.AssetValuationGroupKey;
-			g.LoadByKey().Assert();
-			Assert.Equal(run.AssetValuationRunNumberKey, g.LastAssetValuationRun);
+			Assert.Equal(run.AssetValuationRunNumberKey, Db.Reload(group).LastAssetValuationRun);
 		}
 
 		[Fact]
 		public void FailedConfigsAreReportedTogetherAndTheirRunMarkedFailed()
 		{
-			Calendar();
-			AssetValuationBook book = Book();
-			AssetValuation v = Valuation(book, D(1982, 1, 1), 10000m, 10, 1000m);
-			AssetValuationGroup group = Group(v);
-			IAssetValuationRun run = Fun().Run.StartValuationRun(D(1983, 12, 31), null, AssValRunType.Depreciation);
-			run.Add().Assert();
+			AssetValuationBook book = Db.Book();
+			AssetValuation v = Db.Valuation(book, D(1982, 1, 1), 10000m, 10, 1000m);
+			AssetValuationGroup group = Db.Group(v);
+			IAssetValuationRun run = Db.NewRun(null, D(1983, 12, 31));
 
-			Result result = Schedule(
-				Config(-1, group.AssetValuationGroupKey, book.Code, D(1983, 12, 31)),                 // no run record
-				Config(run.AssetValuationRunNumberKey, 987654321, book.Code, D(1983, 12, 31)));     // no such group
+			Result result = Db.Depreciate(
+				Db.Config(-1, group.AssetValuationGroupKey, book.Code, D(1983, 12, 31)),                 // no run record
+				Db.Config(run.AssetValuationRunNumberKey, 987654321, book.Code, D(1983, 12, 31)));     // no such group
 
 			Assert.False(result.IsSuccess);
 			Assert.StartsWith(" DEPRECIATION FOR " + group.AssetValuationGroupID + " FAILED : Valuation Run was Not created because of the Invalid Date(s).", result.Message);
 			// The missing group loads as no data; its run fails at the group update (no ID) and is rolled back.
 			Assert.Contains(" DEPRECIATION FOR  FAILED : ", result.Message);
 			Assert.Equal(0, Db.User.GetProvider().TransactionDepth);
-			Assert.Equal(AssetValuationRunStatus.Failed, LoadRun(run.AssetValuationRunNumberKey).StatusComplete);
+			Assert.Equal(AssetValuationRunStatus.Failed, Db.Reload(run).StatusComplete);
 			Assert.Empty(Depreciations(v));
-		}
-
-		private static WorkOrder WorkOrder(IAsset asset, DateTime completed, string valuationType, params decimal[] labourThenMaterial)
-		{
-			WorkOrder wo = New<WorkOrder>("Welririx.WorkManagement.WorkOrder");
-			wo.Asset = asset;
-			wo.InitiatedDateTime = completed.AddDays(-20);
-			wo.CompletedDateTime = completed;
-			wo.EffectiveDate = completed.AddDays(5);
-			wo.IsCompleted = true;
-			wo.AssetValuationType = valuationType;
-			wo.Add().Assert();
-			for (int i = 0; i < labourThenMaterial.Length; i++)
-			{
-				IWorkOrderCost cost = New<IWorkOrderCost>(i == 0 ? "Welririx.WorkManagement.LaborCost" : "Welririx.WorkManagement.MaterialCost");
-				cost.WorkOrder = wo.WorkOrderKey;
-				cost.TotalCost = labourThenMaterial[i];
-				cost.Add().Assert();
-			}
-			return wo;
-		}
-
-		private static Revaluation Revaluation(AssetValuation v, DateTime valuated, decimal market, decimal replacement, decimal accumulated, double newLife = 0)
-		{
-			Revaluation r = Db.New<Revaluation>("Revaluation");
-			r.Valuation = v;
-			r.ValuatedDateTime = valuated;
-			r.EffectiveDate = valuated;
-			r.MarketValue = market;
-			r.ReplacementCost = replacement;
-			r.AccumulatedDepreciation = accumulated;
-			r.RevaluationMethod = RevaluateMethod.MarketValue;
-			r.NewExpectedLife = newLife;
-			r.Add().Assert();
-			return r;
 		}
 
 		[Fact]
 		public void WorkOrdersAndRevaluationInTheWindowSplitTheStraightLine()
 		{
-			Calendar();
-			AssetValuationBook book = Book();
-			AssetValuation capital = Valuation(book, D(1983, 1, 1), 12000m, 10, 0m);
-			WorkOrder(capital.Asset, D(1983, 7, 1), "CAPITA", 600m, 400m);
-			WorkOrder(capital.Asset, D(1983, 5, 10), "EXPENS", 250m);
-			WorkOrder(capital.Asset, D(1984, 2, 1), "EXPENS", 99m);           // after the through date
-			AssetValuation revalued = Valuation(book, D(1983, 1, 1), 20000m, 20, 0m);
-			Revaluation(revalued, D(1983, 10, 1), 24000m, 30000m, 800m, newLife: 25);
+			AssetValuationBook book = Db.Book();
+			AssetValuation capital = Db.Valuation(book, D(1983, 1, 1), 12000m, 10, 0m);
+			Db.WorkOrder(capital.Asset, D(1983, 7, 1), D(1983, 7, 6), "CAPITA", 600m, 400m);
+			Db.WorkOrder(capital.Asset, D(1983, 5, 10), D(1983, 5, 15), "EXPENS", 250m);
+			Db.WorkOrder(capital.Asset, D(1984, 2, 1), D(1984, 2, 6), "EXPENS", 99m);           // after the through date
+			AssetValuation revalued = Db.Valuation(book, D(1983, 1, 1), 20000m, 20, 0m);
+			Db.Revaluation(revalued, D(1983, 10, 1), 24000m, 30000m, 800m, newLife: 25);
 
-			Assert.True(Run(Group(capital, revalued), book.Code, D(1983, 12, 31), out IAssetValuationRun run).IsSuccess);
+			Assert.True(Db.Depreciate(Db.Group(capital, revalued), book.Code, D(1983, 12, 31), out IAssetValuationRun run).IsSuccess);
 			Assert.Equal(4, run.NumDepre);
 
 			// Capital work order completed 1 Jul 1983 (600 + 400): period cut on 30 Jun.
@@ -278,7 +117,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal(new[] { 594.66m, 657.52m }, d.Select(x => x.CalculatedDepreciationAmount));
 			Assert.Equal(new[] { 0m, 1000m }, d.Select(x => x.CapitalExpense));
 			Assert.Equal(12405.34m, d[1].WrittenDownValue);
-			AssetValuation v = Reload(capital);
+			AssetValuation v = Db.Reload(capital);
 			Assert.Equal(11747.82m, v.WrittenDownValue);
 			Assert.Equal(1252.18m, v.AccumulatedDepreciation);
 			Assert.Equal(1000m, v.CapitalExpense);
@@ -293,7 +132,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal(new[] { 747.43m, 240.95m }, d.Select(x => x.CalculatedDepreciationAmount));
 			Assert.Equal(new[] { "N", "Y" }, d.Select(x => x.WasRevaluationValueApplied));
 			Assert.Equal(20000m, d[0].RevaluedFinalCost);
-			v = Reload(revalued);
+			v = Db.Reload(revalued);
 			Assert.Equal(22959.05m, v.WrittenDownValue);
 			Assert.Equal(1040.95m, v.AccumulatedDepreciation);
 			Assert.Equal(24000m, v.RevaluedAmount);
@@ -303,16 +142,15 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void ReducingBalanceIsSlicedByFiscalYearAtTheRunsRate()
 		{
-			Calendar();
-			AssetValuationBook book = Book();
-			AssetValuation v = Valuation(book, D(1982, 7, 1), 8000m, 10, 500m, DepreciationMethod.ReducingBalance, rate: 10);
+			AssetValuationBook book = Db.Book();
+			AssetValuation v = Db.Valuation(book, D(1982, 7, 1), 8000m, 10, 500m, DepreciationMethod.ReducingBalance, rate: 10);
 
-			Assert.True(Run(Group(v), book.Code, D(1983, 12, 31), out _, rate: 20).IsSuccess);
+			Assert.True(Db.Depreciate(Db.Group(v), book.Code, D(1983, 12, 31), out _, rate: 20).IsSuccess);
 
 			// The run's rate 20% overrides the valuation's 10%; the base is 8000 - 500 = 7500.
 			// Fiscal year 1 Jul 1982 - 30 Jun 1983 (365 days): 7500 * 0.2 * 365/365.25 = 1498.97 (rounded), base 6001.03
 			// 1 Jul - 31 Dec 1983 (184 days): 6001.03 * 0.2 * 184/365.25 = 604.62 (not rounded); total 2103.59
-			AssetValuation back = Reload(v);
+			AssetValuation back = Db.Reload(v);
 			Assert.Equal(5896.41m, back.WrittenDownValue);
 			Assert.Equal(2103.59m, back.AccumulatedDepreciation);
 			Assert.Equal(20, back.DepreciationRate);
@@ -324,26 +162,25 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void LaterRunContinuesFromLastDepreciationAndEarlierThroughDateIsRefused()
 		{
-			Calendar();
-			AssetValuationBook book = Book();
-			AssetValuation v = Valuation(book, D(1982, 1, 1), 10000m, 10, 1000m);
-			AssetValuationGroup group = Group(v);
-			Assert.True(Run(group, book.Code, D(1983, 12, 31), out _).IsSuccess);     // 1798.77, WDV 8201.23 (first test)
+			AssetValuationBook book = Db.Book();
+			AssetValuation v = Db.Valuation(book, D(1982, 1, 1), 10000m, 10, 1000m);
+			AssetValuationGroup group = Db.Group(v);
+			Assert.True(Db.Depreciate(group, book.Code, D(1983, 12, 31), out _).IsSuccess);     // 1798.77, WDV 8201.23 (first test)
 
 			// A through date before the stored depreciation (31 Dec 1983): nothing is added or changed.
-			Run(group, book.Code, D(1983, 6, 30), out IAssetValuationRun refused);
+			Db.Depreciate(group, book.Code, D(1983, 6, 30), out IAssetValuationRun refused);
 			Assert.Equal(0, refused.NumDepre);
 			Assert.Single(Depreciations(v));
-			Assert.Equal(8201.23m, Reload(v).WrittenDownValue);
+			Assert.Equal(8201.23m, Db.Reload(v).WrittenDownValue);
 
 			// A later date starts the day after: 1 Jan - 30 Jun 1984 = 182 days, residual life 10 - 730/365.25 = 8.001369;
 			// (8201.23 - 1000) / 8.001369 * 182/365.25 = 448.46 -> WDV 7752.77, accumulated 1798.77 + 448.46
-			Assert.True(Run(group, book.Code, D(1984, 6, 30), out _).IsSuccess);
+			Assert.True(Db.Depreciate(group, book.Code, D(1984, 6, 30), out _).IsSuccess);
 			IValuationDepreciation[] d = Depreciations(v);
 			Assert.Equal(2, d.Length);
 			Assert.Equal(448.46m, d[1].CalculatedDepreciationAmount);
 			Assert.Equal(1798.77m, d[1].AccumulatedDepreciation);
-			AssetValuation back = Reload(v);
+			AssetValuation back = Db.Reload(v);
 			Assert.Equal(7752.77m, back.WrittenDownValue);
 			Assert.Equal(2247.23m, back.AccumulatedDepreciation);
 		}
@@ -351,8 +188,8 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		/// <summary>This file's periods only (the database holds other tests' periods in other years).</summary>
 		private static IAccountingPeriodCollection OwnPeriods()
 		{
-			IAccountingPeriodCollection own = New<IAccountingPeriodCollection>("Welririx.Resources.AccountingPeriodCollection");
-			own.Add(Fun().Period.GetAllAccountingPeriods().OfType<IAccountingPeriod>().Where(p => p.StartDate.Year >= 1981 && p.StartDate.Year <= 1986).ToArray());
+			IAccountingPeriodCollection own = Db.New<IAccountingPeriodCollection>("Welririx.Resources.AccountingPeriodCollection");
+			own.Add(Db.Functions().Period.GetAllAccountingPeriods().OfType<IAccountingPeriod>().Where(p => p.StartDate.Year >= 1981 && p.StartDate.Year <= 1986).ToArray());
 			return own;
 		}
 
@@ -364,8 +201,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void PeriodLookUpsAroundTheYearEndAdjustmentPeriod()
 		{
-			Calendar();
-			PeriodFunctions f = Fun().Period;
+			PeriodFunctions f = Db.Functions().Period;
 			IAccountingPeriodCollection all = f.GetAllAccountingPeriods(), own = OwnPeriods();
 			Assert.Equal(73, own.Count);                                         // 72 months + the adjustment period
 			Assert.Equal(Starts(all).OrderBy(x => x), Starts(all));
@@ -405,16 +241,15 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void ThroughDateIsCheckedAgainstTheBookOptionThenThePeriodEnd()
 		{
-			Calendar();
-			AVValidationFunctions check = Fun().Validation;
+			AVValidationFunctions check = Db.Functions().Validation;
 			string message = "old";
 			DateTime end = D(1984, 3, 31), future = new DateTime(DateTime.Now.Year + 1, 6, 30);
 
-			AssetValuationBook book = Book(AssetValuationBookDateRestrictions.NoDepreciation);
+			AssetValuationBook book = Db.Book(AssetValuationBookDateRestrictions.NoDepreciation);
 			Assert.False(check.IsValidCalculatedThroughDate(end, book, ref message));
 			Assert.Equal("The valuation book " + book.Code + " does not allow depreciation.", message);
 
-			book = Book(AssetValuationBookDateRestrictions.NotInFuture);
+			book = Db.Book(AssetValuationBookDateRestrictions.NotInFuture);
 			Assert.True(check.IsValidCalculatedThroughDate(end, book, ref message));
 			Assert.Equal("", message);
 			Assert.False(check.IsValidCalculatedThroughDate(future, book, ref message));
@@ -423,18 +258,18 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal("The calculated through date " + D(1984, 3, 30).ToString() + " is not the end of an accounting period.", message);
 
 			string past = "The valuation book {0} does not allow depreciation in the past. The calculated through date must be later than now.";
-			book = Book(AssetValuationBookDateRestrictions.NotInPast);
+			book = Db.Book(AssetValuationBookDateRestrictions.NotInPast);
 			Assert.False(check.IsValidCalculatedThroughDate(end, book, ref message));
 			Assert.Equal(string.Format(past, book.Code), message);
 
-			book = Book(AssetValuationBookDateRestrictions.NotInPastCurrentY);
+			book = Db.Book(AssetValuationBookDateRestrictions.NotInPastCurrentY);
 			Assert.False(check.IsValidCalculatedThroughDate(end, book, ref message));
 			Assert.Equal(string.Format(past, book.Code), message);
 			Assert.False(check.IsValidCalculatedThroughDate(future, book, ref message));
 			Assert.Equal("The valuation book " + book.Code + " allows depreciation only from now to the end of the current year. The calculated through date must not be in a later year.", message);
 
 			// No option: only the period end counts.
-			book = Book();
+			book = Db.Book();
 			Assert.True(check.IsValidCalculatedThroughDate(D(1986, 6, 30), book, ref message));
 			Assert.False(check.IsValidCalculatedThroughDate(D(1986, 6, 29), book, ref message));
 		}
@@ -442,30 +277,29 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void StartFiscalYearMustExist()
 		{
-			Calendar();
-			AssetValuationBook book = Book();
-			AVDepreciationFunctions f = Fun().Depreciation;
+			AssetValuationBook book = Db.Book();
+			AVDepreciationFunctions f = Db.Functions().Depreciation;
 			string year = null;
-			Assert.True(f.IsStartFiscalYearValid(Valuation(book, D(1983, 2, 1), 1000m, 5, 0m), ref year));
+			Assert.True(f.IsStartFiscalYearValid(Db.Valuation(book, D(1983, 2, 1), 1000m, 5, 0m), ref year));
 			Assert.Null(year);
 			// No fiscal year overlaps 1981 (they run Jul 1982 - Jun 1985).
-			Assert.False(f.IsStartFiscalYearValid(Valuation(book, D(1981, 3, 1), 1000m, 5, 0m), ref year));
+			Assert.False(f.IsStartFiscalYearValid(Db.Valuation(book, D(1981, 3, 1), 1000m, 5, 0m), ref year));
 			Assert.Equal("1981", year);
 		}
 
 		[Fact]
 		public void WorkOrderLookUpsSelectCompletedCostedOrdersInTheWindow()
 		{
-			AssetValuation v = Valuation(Book(), D(1985, 1, 1), 5000m, 5, 0m);
-			WOCostFunctions f = Fun().WOCost;
-			WorkOrder capital = WorkOrder(v.Asset, D(1985, 3, 10), "CAPITA", 300m, -50m);
-			WorkOrder uncosted = WorkOrder(v.Asset, D(1985, 4, 10), "CAPITA", 0m);
-			WorkOrder(v.Asset, D(1985, 9, 1), "CAPITA", 100m);                  // after the window
-			WorkOrder open = WorkOrder(v.Asset, D(1985, 4, 20), "CAPITA", 70m);
+			AssetValuation v = Db.Valuation(Db.Book(), D(1985, 1, 1), 5000m, 5, 0m);
+			WOCostFunctions f = Db.Functions().WOCost;
+			WorkOrder capital = Db.WorkOrder(v.Asset, D(1985, 3, 10), D(1985, 3, 15), "CAPITA", 300m, -50m);
+			WorkOrder uncosted = Db.WorkOrder(v.Asset, D(1985, 4, 10), D(1985, 4, 15), "CAPITA", 0m);
+			Db.WorkOrder(v.Asset, D(1985, 9, 1), D(1985, 9, 6), "CAPITA", 100m);                  // after the window
+			WorkOrder open = Db.WorkOrder(v.Asset, D(1985, 4, 20), D(1985, 4, 25), "CAPITA", 70m);
 			open.IsCompleted = false;
 			open.Update().Assert();
-			WorkOrder(v.Asset, D(1985, 5, 31), "EXPENS", 40m, 35m);
-			WorkOrder(v.Asset, D(1985, 6, 28), "EXPENS", 20m);                  // effective 3 Jul, after the window
+			Db.WorkOrder(v.Asset, D(1985, 5, 31), D(1985, 6, 5), "EXPENS", 40m, 35m);
+			Db.WorkOrder(v.Asset, D(1985, 6, 28), D(1985, 7, 3), "EXPENS", 20m);                  // effective 3 Jul, after the window
 
 			Assert.Equal(250m, f.CalculateWorkOrderCosts(capital));               // 300 - 50
 			Assert.True(f.WorkOrderHasCosts(capital));
@@ -487,7 +321,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			decimal byEffectiveDate = 0;
 			f.GetMaintExpenditure(v, from, to, true, ref byEffectiveDate, null).Assert();
 			Assert.Equal(75m, byEffectiveDate);
-			IWorkOrderCollection allCapital = New<IWorkOrderCollection>("Welririx.WorkManagement.WorkOrderCollection");
+			IWorkOrderCollection allCapital = Db.New<IWorkOrderCollection>("Welririx.WorkManagement.WorkOrderCollection");
 			f.GetAllCapitalWorkOrders(v, allCapital).Assert();
 			Assert.Equal(3, allCapital.Count);                                    // no window, no cost check
 		}
@@ -508,41 +342,37 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void DepreciationAndRevaluationLookUps()
 		{
-			AssetValuation v = Valuation(Book(), D(1985, 1, 1), 5000m, 5, 0m);
-			AVDepreciationFunctions f = Fun().Depreciation;
+			AssetValuation v = Db.Valuation(Db.Book(), D(1985, 1, 1), 5000m, 5, 0m);
+			AVDepreciationFunctions f = Db.Functions().Depreciation;
 			ValuationDepreciation march = Depreciation(v, D(1985, 3, 31), 0);
 			ValuationDepreciation june = Depreciation(v, D(1985, 6, 30), 0);
 			ValuationDepreciation juneAgain = Depreciation(v, D(1985, 6, 30), 1, june.DepreciationKey);
 
 			Func<IValuationDepreciationCollection, int[]> keys = c => c.OfType<IValuationDepreciation>().Select(d => d.DepreciationKey).OrderBy(k => k).ToArray();
-			Assert.Equal(new[] { june.DepreciationKey, juneAgain.DepreciationKey }, keys(f.GetAssetValuationDepreciations(Reload(v), D(1985, 6, 1), D(1985, 6, 30), false)));
+			Assert.Equal(new[] { june.DepreciationKey, juneAgain.DepreciationKey }, keys(f.GetAssetValuationDepreciations(Db.Reload(v), D(1985, 6, 1), D(1985, 6, 30), false)));
 			// Without duplicates: the newest recalculation per date.
-			Assert.Equal(new[] { march.DepreciationKey, juneAgain.DepreciationKey }, keys(f.GetAssetValuationDepreciations(Reload(v), D(1985, 1, 1), D(1985, 6, 30), false, true)));
-			Assert.Equal(new[] { march.DepreciationKey }, keys(f.GetAssetValuationDepreciations(Reload(v), D(1985, 4, 1), D(1985, 4, 30), true)));   // effective 15 Apr
+			Assert.Equal(new[] { march.DepreciationKey, juneAgain.DepreciationKey }, keys(f.GetAssetValuationDepreciations(Db.Reload(v), D(1985, 1, 1), D(1985, 6, 30), false, true)));
+			Assert.Equal(new[] { march.DepreciationKey }, keys(f.GetAssetValuationDepreciations(Db.Reload(v), D(1985, 4, 1), D(1985, 4, 30), true)));   // effective 15 Apr
 
 			Assert.Equal(juneAgain.DepreciationKey, f.GetLatestDepreciation(june).DepreciationKey);
 			Assert.Equal(june.DepreciationKey, f.GetPreviousDepreciation(juneAgain).DepreciationKey);
 			Assert.Same(march, f.GetPreviousDepreciation(march));
 
-			Revaluation net = Revaluation(v, D(1985, 2, 1), 6000m, 7000m, 0m);
-			Revaluation gross = Revaluation(v, D(1985, 5, 1), 6500m, 7500m, 0m);
+			Revaluation net = Db.Revaluation(v, D(1985, 2, 1), 6000m, 7000m, 0m);
+			Revaluation gross = Db.Revaluation(v, D(1985, 5, 1), 6500m, 7500m, 0m);
 			gross.RevaluationMethod = RevaluateMethod.GrossRevaluation;
 			gross.Update().Assert();
-			Revaluation(v, D(1985, 8, 1), 6800m, 7800m, 0m);
-			AVRevaluationFunctions r = Fun().Revaluation;
-			IRevaluationCollection inWindow = r.GetAssetValuationRevaluations(Reload(v), D(1985, 2, 1), D(1985, 5, 1), false, false);
+			Db.Revaluation(v, D(1985, 8, 1), 6800m, 7800m, 0m);
+			AVRevaluationFunctions r = Db.Functions().Revaluation;
+			IRevaluationCollection inWindow = r.GetAssetValuationRevaluations(Db.Reload(v), D(1985, 2, 1), D(1985, 5, 1), false, false);
 			Assert.Equal(2, inWindow.Count);
 			Assert.Equal(gross.AssetRevaluationKey, ((Revaluation)r.GetLatestRevaluation(inWindow)).AssetRevaluationKey);
-			Assert.Equal(net.AssetRevaluationKey, ((Revaluation)Assert.Single(r.GetAssetValuationRevaluations(Reload(v), D(1985, 1, 1), D(1985, 6, 30), false, true).OfType<IRevaluation>())).AssetRevaluationKey);
+			Assert.Equal(net.AssetRevaluationKey, ((Revaluation)Assert.Single(r.GetAssetValuationRevaluations(Db.Reload(v), D(1985, 1, 1), D(1985, 6, 30), false, true).OfType<IRevaluation>())).AssetRevaluationKey);
 		}
 
 		private static IValuationHistory[] History(AssetValuation v)
 		{
-			IValuationHistoryCollection col = New<IValuationHistoryCollection>("Welririx.AssetManagement.AssetValuation.ValuationHistoryCollection");
-			DBOperativeCollection where = new DBOperativeCollection();
-			where.Add(new IDOperativeByCommonID("AssetManagement.AssetValuation", "ValuationHistory.ValuationKey", ComparisonOperator.EqualsTo, v.ValuationKey));
-			col.Load(null, where).Assert();
-			return col.OfType<IValuationHistory>().ToArray();
+			return Db.Rows<IValuationHistory>("ValuationHistoryCollection", "ValuationHistory.ValuationKey", v.ValuationKey);
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using Welririx.AssetManagement.AssetValuation;
 using Xunit;
 
 namespace Welririx.AssetManagement.AssetValuation.Tests

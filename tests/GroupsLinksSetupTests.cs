@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.WorkManagement;
 using Xunit;
@@ -13,28 +12,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 	/// <summary>Valuation groups, pre-check counts, valuation links and the journal budget-number setup.</summary>
 	public class GroupsLinksSetupTests
 	{
-		private static AssetValuationBook NewBook()
-		{
-			AssetValuationBook book = Db.New<AssetValuationBook>("AssetValuationBook");
-			book.Code = Db.Code("GL");
-			book.Description = "Groups and links";
-			book.Add().Assert();
-			return book;
-		}
-
 		private static Asset NewAsset(int type = 0, string parallelLine = "", Asset from = null, Asset to = null)
 		{
-			Asset asset = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", Db.User);
-			asset.ID = Db.Code("A");
+			Asset asset = Db.Asset(type, false);
 			asset.ID2 = "S3";
 			asset.UnitDesc = "Desc " + asset.ID;
 			asset.ParallelLineNumber = parallelLine;
-			if (type != 0)
-			{
-				AssetType t = (AssetType)ServerApplication.NewComponent("Welririx.AssetManagement.AssetType", Db.User);
-				((IAssetTypeBase)t).AssetType = type;
-				asset.AssetType = t;
-			}
 			asset.UnitIDAsset = from;
 			asset.UnitID2Asset = to;
 			asset.Add().Assert();
@@ -43,23 +26,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		private static AssetValuation NewValuation(Asset asset, AssetValuationBook book, decimal cost)
 		{
-			AssetValuation v = Db.New<AssetValuation>("AssetValuation");
-			v.Asset = asset;
-			v.BookID = book;
-			v.AcquisitionDate = new DateTime(2006, 7, 1);
-			v.InitialCost = cost;
-			v.ExpectedLife = 10;
-			v.Add().Assert();
-			return v;
-		}
-
-		private static AssetValuationGroup NewGroup()
-		{
-			AssetValuationGroup g = Db.New<AssetValuationGroup>("AssetValuationGroup");
-			g.AssetValuationGroupID = Db.Code("GRP");
-			g.Description = "Group";
-			g.Add().Assert();
-			return g;
+			return Db.Valuation(book, new DateTime(2006, 7, 1), cost, asset: asset);
 		}
 
 		private static string Members(AssetValuationGroup group)
@@ -77,10 +44,10 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void ValuationsAreGroupedReportedAndRemoved()
 		{
-			AssetValuationBook book = NewBook();
+			AssetValuationBook book = Db.Book();
 			Asset asset = NewAsset();
 			AssetValuation v1 = NewValuation(asset, book, 1000m), v2 = NewValuation(asset, book, 250m), v3 = NewValuation(asset, book, 40m);
-			AssetValuationGroup g1 = NewGroup(), g2 = NewGroup();
+			AssetValuationGroup g1 = Db.Group(), g2 = Db.Group();
 			g1.AddValuationToGroup(v1.ValuationKey).Assert();
 			g1.AddValuationToGroup(v2.ValuationKey).Assert();
 			g2.AddValuationToGroup(v3.ValuationKey).Assert();
@@ -112,10 +79,10 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void AddingToAGroupTakesTheNextOrderAndAddsAValuationOnce()
 		{
-			AssetValuationBook book = NewBook();
+			AssetValuationBook book = Db.Book();
 			Asset asset = NewAsset();
 			AssetValuation v1 = NewValuation(asset, book, 10m), v2 = NewValuation(asset, book, 20m);
-			AssetValuationGroup g = NewGroup();
+			AssetValuationGroup g = Db.Group();
 			Assert.True(g.AddValuationToGroup(v1.ValuationKey).IsSuccess);
 			Assert.True(g.AddValuationToGroup(v1.ValuationKey).IsSuccess);
 			Assert.True(g.AddValuationToGroup(int.MaxValue).IsSuccess);
@@ -127,15 +94,14 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void GroupItemShowsItsAssetForPointLinearAndSegmentAssets()
 		{
-			AssetValuationBook book = NewBook();
+			AssetValuationBook book = Db.Book();
 			Asset start = NewAsset(), end = NewAsset();
 			Asset point = NewAsset(), linear = NewAsset(21, "2", start, end), segment = NewAsset(68, " ");
-			AssetValuationGroup g = NewGroup();
+			AssetValuationGroup g = Db.Group();
 			foreach (Asset a in new[] { point, linear, segment })
 				g.AddValuationToGroup(NewValuation(a, book, 5m).ValuationKey).Assert();
 
-			AssetValuationGroup back = Db.New<AssetValuationGroup>("AssetValuationGroup");
-			back.AssetValuationGroupKey = g.AssetValuationGroupKey;
+			AssetValuationGroup back = Db.Reload(g);
 			var items = new Dictionary<int, AssetValuationGroupItem>();
 			foreach (AssetValuationGroupItem item in back.AssetValuationGroupAssetValuations)
 				items.Add(item.AssetValuation.Asset.AssetKey, item);
@@ -162,7 +128,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		private static void WorkOrder(Asset asset, bool closed)
 		{
-			WorkOrder wo = (WorkOrder)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrder", Db.User);
+			WorkOrder wo = Db.New<WorkOrder>("Welririx.WorkManagement.WorkOrder");
 			wo.Asset = asset;
 			if (closed) wo.CompletedDateTime = new DateTime(2007, 3, 1);
 			wo.Add().Assert();
@@ -171,7 +137,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void PreCheckCountsBooksAndOpenWorkPerAsset()
 		{
-			AssetValuationBook b1 = NewBook(), b2 = NewBook();
+			AssetValuationBook b1 = Db.Book(), b2 = Db.Book();
 			Asset a = NewAsset(), b = NewAsset(), other = NewAsset();
 			// asset a has three valuations in two books, asset b one
 			AssetValuation a1 = NewValuation(a, b1, 1m), a2 = NewValuation(a, b2, 1m), a3 = NewValuation(a, b1, 1m), b1v = NewValuation(b, b1, 1m);
@@ -192,7 +158,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Exec("INSERT INTO AssetManagement.ASSETINSPECTION (COMMONKEY, COMPKEY) VALUES (@v0, @v1)", a.AssetKey * 10 + 2, a.AssetKey);
 			WorkOrder(a, false);
 
-			AssetValuationFunctions f = new AssetValuationFunctions(Db.User);
+			AssetValuationFunctions f = Db.Functions();
 			CDBProvider p = Db.User.GetProvider();
 			ArrayList onA = new ArrayList { a1.ValuationKey, a2.ValuationKey, a3.ValuationKey };
 			ArrayList onAB = new ArrayList { a1.ValuationKey, b1v.ValuationKey };
@@ -244,7 +210,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void ValidLinkIsAddedUpdatedAndDeleted()
 		{
-			AssetValuationBook book = NewBook();
+			AssetValuationBook book = Db.Book();
 			Asset asset = NewAsset();
 			AssetValuation v1 = NewValuation(asset, book, 1m), v2 = NewValuation(asset, book, 1m);
 			Capacity capacity = Db.New<Capacity>("Capacity");
@@ -275,7 +241,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void LinkToItselfOrWithDatesReversedIsRefused()
 		{
-			AssetValuationBook book = NewBook();
+			AssetValuationBook book = Db.Book();
 			Asset asset = NewAsset();
 			AssetValuation v1 = NewValuation(asset, book, 1m), v2 = NewValuation(asset, book, 1m);
 			Result r = NewLink(v1.ValuationKey, v1.ValuationKey, DateTime.MinValue, DateTime.MinValue).Add();
@@ -305,7 +271,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		private static Welririx.Core.EventHandler NewFormula()
 		{
-			Welririx.Core.EventHandler h = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", Db.User);
+			Welririx.Core.EventHandler h = Db.New<Welririx.Core.EventHandler>("Welririx.Core.EventHandler");
 			h.HandlerClass = "Formula";
 			h.Add().Assert();
 			return h;
@@ -351,7 +317,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		public void BudgetNumberSetupWithAnUnknownFormulaIsNotCreated()
 		{
 			string group = Db.Code("G"), type = Db.Code("T");
-			Welririx.Core.EventHandler missing = (Welririx.Core.EventHandler)ServerApplication.NewComponent("Welririx.Core.EventHandler", Db.User);
+			Welririx.Core.EventHandler missing = Db.New<Welririx.Core.EventHandler>("Welririx.Core.EventHandler");
 			missing.HandlerKey = int.MaxValue;
 			AssetValuationJournalSetup setup = Db.New<AssetValuationJournalSetup>("AssetValuationJournalSetup");
 			setup.DebitBudgetNumberFormula = missing;

@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.BatchManager.BatchTasks;
 using Welririx.Core.BatchProcessing;
@@ -15,58 +13,19 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 	/// <summary>Jobs 7 and 8: the scheduler runs MovementDataRun with task type "1" (generate) or "2" (delete). Years 1999-2004.</summary>
 	public class MovementDataTests
 	{
-		private static readonly object s_Setup = new object();
-		private static bool s_Ready;
-
-		/// <summary>Monthly accounting periods 1999-2004, made once (they stay in the database), and the user's employee row.</summary>
-		private static void EnsurePeriods()
+		/// <summary>Monthly accounting periods 1999-2004 and the user's employee row.</summary>
+		static MovementDataTests()
 		{
-			lock (s_Setup)
-			{
-				if (s_Ready) return;
-				AccountingPeriodCollection have = (AccountingPeriodCollection)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", Db.User);
-				DBOperativeCollection where = new DBOperativeCollection();
-				where.Add(new IDOperativeByCommonID("Resources", "AccountingPeriod.StartDate", ComparisonOperator.GreaterThanOrEqual, new DateTime(1999, 1, 1)));
-				where.Add(new IDOperativeByCommonID("Resources", "AccountingPeriod.StartDate", ComparisonOperator.LessThan, new DateTime(2005, 1, 1)));
-				have.Load(null, where, null);
-				var starts = have.OfType<IAccountingPeriod>().Select(p => p.StartDate).ToHashSet();
-				for (DateTime d = new DateTime(1999, 1, 1); d.Year < 2005; d = d.AddMonths(1))
-				{
-					if (starts.Contains(d)) continue;
-					AccountingPeriod p = (AccountingPeriod)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriod", Db.User);
-					p.StartDate = d;
-					p.Add().Assert();
-				}
-				Employee e = (Employee)ServerApplication.NewComponent("Welririx.Resources.Employee", Db.User);
-				e.EmployeeID = Db.User.UserName;
-				if (e.LoadByKey().IsNoDataFound && !e.Add().IsSuccess)
-					e.LoadByKey().Assert();
-				s_Ready = true;
-			}
-		}
-
-		private static AssetValuationBook NewBook()
-		{
-			EnsurePeriods();
-			AssetValuationBook book = Db.New<AssetValuationBook>("AssetValuationBook");
-			book.Code = Db.Code("MV");
-			book.Description = "Movement book";
-			book.Add().Assert();
-			return book;
+			Db.Calendar(1999, 2004);
+			Employee e = Db.New<Employee>("Welririx.Resources.Employee");
+			e.EmployeeID = Db.User.UserName;
+			if (e.LoadByKey().IsNoDataFound && !e.Add().IsSuccess)
+				e.LoadByKey().Assert();
 		}
 
 		private static AssetValuation NewValuation(AssetValuationBook book, DateTime acquired, decimal cost, DateTime valuedTo)
 		{
-			Asset asset = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", Db.User);
-			asset.ID = Db.Code("MA");
-			asset.Add().Assert();
-			AssetValuation v = Db.New<AssetValuation>("AssetValuation");
-			v.Asset = asset;
-			v.BookID = book;
-			v.AcquisitionDate = acquired;
-			v.InitialCost = cost;
-			v.ExpectedLife = 10;
-			v.DepreciationType = DepreciationMethod.StraightLine;
+			AssetValuation v = Db.Valuation(book, acquired, cost, add: false);
 			v.ValuationDate = valuedTo;
 			v.Add().Assert();
 			return v;
@@ -85,22 +44,10 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		/// <summary>The scheduler's part: the schedule row with its task and condition, then the run of the process class.</summary>
 		private static Result Run(string taskType, MovementDataConfig condition, out MovementDataRun run, out IWelririxBatchTask task, int batchSize = 0)
 		{
-			StringWriter xml = new StringWriter();
-			new XmlSerializer(typeof(MovementDataConfig)).Serialize(xml, condition);
-			task = BatchManager.Schedule(Db.User, taskType, xml.ToString(), 1, batchSize);
+			task = Db.Task(condition, taskType, batchSize);
 			Result r = BatchManager.Run(typeof(MovementDataRun).FullName, task);
-			run = LatestRun(task.Schedule.ScheduleKey);
+			run = Db.Rows<MovementDataRun>("MovementDataRunCollection", "MovementDataRun.Schedule", task.Schedule.ScheduleKey).FirstOrDefault();
 			return r;
-		}
-
-		/// <summary>The run row saved for a schedule, or null.</summary>
-		private static MovementDataRun LatestRun(int scheduleKey)
-		{
-			MovementDataRunCollection runs = Db.New<MovementDataRunCollection>("MovementDataRunCollection");
-			DBOperativeCollection where = new DBOperativeCollection();
-			where.Add(new IDOperativeByCommonID("AssetManagement.AssetValuation", "MovementDataRun.Schedule", ComparisonOperator.Equal, scheduleKey));
-			runs.Load(null, where, null);
-			return runs.OfType<MovementDataRun>().FirstOrDefault();
 		}
 
 		private static AssetValuationMovement[] Movements(AssetValuation v)
@@ -119,30 +66,23 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void GenerationRunBuildsOneMovementPerPeriodPageByPage()
 		{
-			AssetValuationBook book = NewBook();
+			AssetValuationBook book = Db.Book();
 			// A: acquired 10 Jan 2001, 12000, valued to 30 Apr: depreciation 100 a month, a capital work order of
 			// 1000 completed 20 Feb, a gross revaluation on 15 Mar (replacement 14000, market 12600).
 			AssetValuation a = NewValuation(book, D(2001, 1, 10), 12000, D(2001, 4, 30));
 			for (int m = 1; m <= 4; m++) Depreciate(a, D(2001, m, 1).AddMonths(1).AddDays(-1), 100);
-			WorkOrder wo = (WorkOrder)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrder", Db.User);
+			WorkOrder wo = Db.New<WorkOrder>("Welririx.WorkManagement.WorkOrder");
 			wo.Asset = a.Asset;
 			wo.InitiatedDateTime = D(2001, 2, 5);
 			wo.CompletedDateTime = D(2001, 2, 20);
 			wo.IsCompleted = true;
 			wo.AssetValuationType = "CAPITA";
 			wo.Add().Assert();
-			LaborCost labor = (LaborCost)ServerApplication.NewComponent("Welririx.WorkManagement.LaborCost", Db.User);
+			LaborCost labor = Db.New<LaborCost>("Welririx.WorkManagement.LaborCost");
 			labor.WorkOrder = wo.WorkOrderKey;
 			labor.TotalCost = 1000;
 			labor.Add().Assert();
-			Revaluation reval = Db.New<Revaluation>("Revaluation");
-			reval.Valuation.ValuationKey = a.ValuationKey;
-			reval.RevaluationMethod = RevaluateMethod.GrossRevaluation;
-			reval.ReplacementCost = 14000;
-			reval.MarketValue = 12600;
-			reval.ValuatedDateTime = D(2001, 3, 15);
-			reval.EffectiveDate = D(2001, 3, 15);
-			reval.Add().Assert();
+			Db.Revaluation(a, D(2001, 3, 15), 12600, 14000, method: RevaluateMethod.GrossRevaluation);
 			// C: acquired 1 Feb 2001, 6000, disposed of 20 Mar for 5000 at a loss of 500; depreciation 50 to Feb, 30 to 20 Mar.
 			AssetValuation c = NewValuation(book, D(2001, 2, 1), 6000, D(2001, 3, 31));
 			c.DisposalDate = D(2001, 3, 20);
@@ -159,7 +99,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 			Assert.True(r.IsSuccess, r.ToString());
 			// The task's run number, saved on the schedule row.
-			Schedule saved = (Schedule)ServerApplication.NewComponent(typeof(Schedule).FullName, Db.User);
+			Schedule saved = Db.New<Schedule>(typeof(Schedule).FullName);
 			saved.ScheduleKey = task.Schedule.ScheduleKey;
 			Assert.Equal(run.MovementDataRunKey.ToString(), saved.RunNumber);
 			Assert.Equal(3, run.NumberProcessed);
@@ -199,7 +139,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void LaterRunContinuesAfterTheLastStoredMovementAndAddsNothingWhenCovered()
 		{
-			AssetValuationBook book = NewBook();
+			AssetValuationBook book = Db.Book();
 			AssetValuation a = NewValuation(book, D(2003, 1, 10), 1000, D(2003, 3, 31));
 			MovementDataConfig byBook = new MovementDataConfig { BookID = book.Code };
 			Assert.True(Run("1", byBook, out MovementDataRun first, out _).IsSuccess);
@@ -234,7 +174,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void DeletionRunRemovesTheSelectedMovementsFromTheDate()
 		{
-			AssetValuationBook book = NewBook(), other = NewBook();
+			AssetValuationBook book = Db.Book(), other = Db.Book();
 			AssetValuation p = NewValuation(book, D(2002, 1, 5), 1000, D(2002, 4, 30));   // Jan-Apr
 			AssetValuation q = NewValuation(book, D(2002, 2, 5), 1000, D(2002, 3, 31));   // Feb-Mar
 			AssetValuation o = NewValuation(other, D(2002, 1, 5), 1000, D(2002, 4, 30));  // Jan-Apr, other book
@@ -257,16 +197,11 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void GenerationAndDeletionSelectByGroupOrByValuation()
 		{
-			AssetValuationBook book = NewBook();
+			AssetValuationBook book = Db.Book();
 			AssetValuation x = NewValuation(book, D(2004, 1, 5), 1000, D(2004, 2, 29));   // Jan, Feb
 			AssetValuation y = NewValuation(book, D(2004, 1, 5), 1000, D(2004, 2, 29));
 			AssetValuation z = NewValuation(book, D(2004, 1, 5), 1000, D(2004, 2, 29));   // not in the group
-			AssetValuationGroup group = Db.New<AssetValuationGroup>("AssetValuationGroup");
-			group.AssetValuationGroupID = Db.Code("MG");
-			group.Description = "Movement group";
-			group.Add().Assert();
-			group.AddValuationToGroup(x.ValuationKey).Assert();
-			group.AddValuationToGroup(y.ValuationKey).Assert();
+			AssetValuationGroup group = Db.Group(x, y);
 
 			// By group, in pages of two: a full page, then an empty one.
 			Result r = Run("1", new MovementDataConfig { ValuationGroup = group.AssetValuationGroupKey }, out MovementDataRun byGroup, out _, 2);
@@ -296,7 +231,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void RunWhoseConditionNamesAnUnknownBookFailsAndChangesNothing()
 		{
-			AssetValuationBook book = NewBook();
+			AssetValuationBook book = Db.Book();
 			AssetValuation v = NewValuation(book, D(1999, 3, 5), 1000, D(1999, 4, 30));
 			MovementDataConfig bad = new MovementDataConfig { ValuationNumber = v.ValuationKey, BookID = Db.Code("NO") };
 

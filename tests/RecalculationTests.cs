@@ -1,13 +1,7 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.BatchManager.BatchTasks;
-using Welririx.Core.Data;
-using Welririx.Resources;
-using Welririx.WorkManagement;
 using Xunit;
 
 namespace Welririx.AssetManagement.AssetValuation.Tests
@@ -21,51 +15,8 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 	{
 		private const string T = "AssetManagement_AssetValuation.";
 		private static readonly DateTime Acquired = new DateTime(1987, 1, 1), End88 = new DateTime(1988, 12, 31), End90 = new DateTime(1990, 12, 31), End91 = new DateTime(1991, 12, 31);
-		private static readonly object s_Lock = new object();
-		private static bool s_Periods;
 
-		/// <summary>Fiscal years and monthly accounting periods 1987-1992, made once (the database keeps them).</summary>
-		private static void EnsurePeriods()
-		{
-			lock (s_Lock)
-			{
-				if (s_Periods) return;
-				for (int y = 1987; y <= 1992; y++)
-				{
-					if (Rows("SELECT 1 FROM Resources.FISCALYEAR WHERE STARTDATE = @k", new DateTime(y, 1, 1)).Rows.Count == 0)
-					{
-						FiscalYear fy = (FiscalYear)ServerApplication.NewComponent("Welririx.Resources.FiscalYear", Db.User);
-						fy.StartDate = new DateTime(y, 1, 1);
-						fy.EndDate = new DateTime(y, 12, 31);
-						fy.Add().Assert();
-					}
-					for (int m = 1; m <= 12; m++)
-					{
-						if (Rows("SELECT 1 FROM Resources.ACCOUNTINGPERIOD WHERE STARTDATE = @k", new DateTime(y, m, 1)).Rows.Count > 0) continue;
-						AccountingPeriod p = (AccountingPeriod)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriod", Db.User);
-						p.StartDate = new DateTime(y, m, 1);
-						p.Add().Assert();
-					}
-				}
-				s_Periods = true;
-			}
-		}
-
-		private static DataTable Rows(string sql, object key)
-		{
-			DBParameterCollection ps = new DBParameterCollection();
-			ps.Add(new DBParameter("@k", key, ParameterDirection.Input));
-			DataServices.ExecSQL(CDBProvider.Default, sql, ps, out DataSet ds);
-			return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-		}
-
-		private static AssetValuation Load(int key)
-		{
-			AssetValuation v = Db.New<AssetValuation>("AssetValuation");
-			v.ValuationKey = key;
-			v.LoadByKey().Assert();
-			return v;
-		}
+		static RecalculationTests() { Db.Calendar(1987, 1992, 1987, 1992); }
 
 		/// <summary>
 		/// The host's part (as example/Program.cs): a valuation in a group, a scheduled depreciation run through
@@ -76,72 +27,21 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			return Depreciated(out group, null, throughDates);
 		}
 
-		private static AssetValuation Depreciated(out AssetValuationGroup group, Action<Asset> workOrders, params DateTime[] throughDates)
+		private static AssetValuation Depreciated(out AssetValuationGroup group, Action<IAsset> workOrders, params DateTime[] throughDates)
 		{
-			EnsurePeriods();
-			AssetValuationBook book = Db.New<AssetValuationBook>("AssetValuationBook");
-			book.Code = Db.Code("R");
-			book.Add().Assert();
-			group = Db.New<AssetValuationGroup>("AssetValuationGroup");
-			group.AssetValuationGroupID = Db.Code("RG");
-			group.Add().Assert();
-			Asset asset = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", Db.User);
-			asset.ID = Db.Code("RA");
-			asset.Add().Assert();
-
-			AssetValuation v = Db.New<AssetValuation>("AssetValuation");
-			v.Asset = asset;
-			v.BookID = book;
-			v.AcquisitionDate = Acquired;
-			v.InitialCost = 10000m;
-			v.ExpectedLife = 10;
-			v.ResidualValue = 1000m;
-			v.DepreciationType = DepreciationMethod.StraightLine;
-			v.Add().Assert();
-			group.AddValuationToGroup(v.ValuationKey).Assert();
-			if (workOrders != null) workOrders(asset);
-
+			AssetValuationBook book = Db.Book();
+			AssetValuation v = Db.Valuation(book, Acquired, 10000m, 10, 1000m);
+			group = Db.Group(v);
+			if (workOrders != null) workOrders(v.Asset);
 			foreach (DateTime through in throughDates)
-			{
-				IAssetValuationRun run = new AssetValuationFunctions(Db.User).Run.StartValuationRun(through, group, AssValRunType.Depreciation);
-				run.Add().Assert();
-				AssetDepreciationCollectionBatchConfig condition = new AssetDepreciationCollectionBatchConfig();
-				condition.configs.Add(new AssetDepreciationBatchConfig
-				{
-					AssetValuationRunKey = run.AssetValuationRunNumberKey,
-					SelectedAssetValuationGroupKey = group.AssetValuationGroupKey,
-					SelectedAssetValuationBookCodes = book.Code,
-					CalculatedThroughDate = through,
-					EffectiveDate = through
-				});
-				StringWriter xml = new StringWriter();
-				new XmlSerializer(typeof(AssetDepreciationCollectionBatchConfig)).Serialize(xml, condition);
-				IWelririxBatchTask task = BatchManager.Schedule(Db.User, "1", xml.ToString());
-				BatchManager.Run(typeof(ValuationDepreciation).FullName, task).Assert();
-			}
-			return Load(v.ValuationKey);
-		}
-
-		/// <summary>A completed work order on the asset with one labour cost: "CAPITA" capital, "EXPENS" maintenance.</summary>
-		private static void WorkOrder(Asset asset, DateTime completed, string valuationType, decimal cost)
-		{
-			WorkOrder wo = (WorkOrder)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrder", Db.User);
-			wo.Asset = asset;
-			wo.InitiatedDateTime = completed.AddDays(-20);
-			wo.CompletedDateTime = wo.EffectiveDate = completed;
-			wo.IsCompleted = true;
-			wo.AssetValuationType = valuationType;
-			wo.Add().Assert();
-			IWorkOrderCost labour = (IWorkOrderCost)ServerApplication.NewComponent("Welririx.WorkManagement.LaborCost", Db.User);
-			labour.WorkOrder = wo.WorkOrderKey;
-			labour.TotalCost = cost;
-			labour.Add().Assert();
+				Db.Depreciate(group, book.Code, through, out _).Assert();
+			return Db.Reload(v);
 		}
 
 		/// <summary>Rows of a table for the valuation, in the given order.</summary>
 		private static DataRow[] Of(string table, int valuationKey, string order)
 		{
-			return Rows("SELECT * FROM " + T + table + " WHERE ASSVALKEY = @k ORDER BY " + order, valuationKey).Rows.Cast<DataRow>().ToArray();
+			return Db.Rows("SELECT * FROM " + T + table + " WHERE ASSVALKEY = @k ORDER BY " + order, valuationKey).Rows.Cast<DataRow>().ToArray();
 		}
 
 		private static decimal D(DataRow r, string c) { return r[c] is DBNull ? 0m : Convert.ToDecimal(r[c]); }
@@ -154,8 +54,8 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			// with residual life 10 - 2.001369: 8198.77/7.998631 x 730/365.25 = 2048.64. Maintenance 250 in 1988.
 			AssetValuation v = Depreciated(out AssetValuationGroup group, a =>
 			{
-				WorkOrder(a, new DateTime(1989, 1, 1), "CAPITA", 1000m);
-				WorkOrder(a, new DateTime(1988, 5, 10), "EXPENS", 250m);
+				Db.WorkOrder(a, new DateTime(1989, 1, 1), new DateTime(1989, 1, 1), "CAPITA", 1000m);
+				Db.WorkOrder(a, new DateTime(1988, 5, 10), new DateTime(1988, 5, 10), "EXPENS", 250m);
 			}, End90);
 			v.InitialCost = 12000m;
 			Assert.True(v.CalculateDepreciationsAndUpdate().IsSuccess);
@@ -166,7 +66,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal(new[] { End88, End90 }, rebuilt.Select(r => (DateTime)r["DEPRECDATE"]));
 			Assert.Equal(new[] { 2201.51m, 2448.36m }, rebuilt.Select(r => D(r, "DEPRECAMT")));
 			Assert.Equal(new[] { 12000m, 10798.49m }, rebuilt.Select(r => D(r, "WRITEDNVAL")));
-			AssetValuation saved = Load(v.ValuationKey);
+			AssetValuation saved = Db.Reload(v);
 			Assert.Equal(8350.13m, saved.WrittenDownValue);          // 10798.49 - 2448.36
 			Assert.Equal(4649.87m, saved.AccumulatedDepreciation);   // 2201.51 + 2448.36
 			Assert.Equal(13000m, saved.RevaluedAmount);              // 12000 + the capital order
@@ -180,12 +80,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal(2000m, D(journal, "AMOUNT"));
 			int runKey = Convert.ToInt32(rebuilt[0]["ASSVALRUNKEY"]);
 			Assert.Equal(runKey, Convert.ToInt32(rebuilt[1]["ASSVALRUNKEY"]));
-			DataRow run = Rows("SELECT * FROM " + T + "ASSVALRUN WHERE ASSVALRUNKEY = @k", runKey).Rows[0];
+			DataRow run = Db.Rows("SELECT * FROM " + T + "ASSVALRUN WHERE ASSVALRUNKEY = @k", runKey).Rows[0];
 			Assert.Equal(group.AssetValuationGroupKey, Convert.ToInt32(run["ASSVALGRPKEY"]));
 			Assert.Equal((short)AssValRunType.AssetValuation, Convert.ToInt16(run["RUNTYPE"]));
 			Assert.Equal(2, Convert.ToInt32(run["NUMDEPRE"]));
 			Assert.Equal(End90, (DateTime)run["VALDTTM"]);
-			Assert.Equal(runKey, Convert.ToInt32(Rows("SELECT LASTRUNKEY FROM " + T + "ASSVALGRP WHERE GROUPKEY = @k", group.AssetValuationGroupKey).Rows[0][0]));
+			Assert.Equal(runKey, Convert.ToInt32(Db.Rows("SELECT LASTRUNKEY FROM " + T + "ASSVALGRP WHERE GROUPKEY = @k", group.AssetValuationGroupKey).Rows[0][0]));
 
 			// One history row per rebuilt depreciation, each with its own date and written-down value.
 			DataRow[] history = Of("ASSVALH", v.ValuationKey, "ASSVALHISTKEY").Where(r => Convert.ToInt32(r["ASSVALRUNKEY"]) == runKey).ToArray();
@@ -208,7 +108,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.True(v.CalculateDepreciationsAndUpdate().IsSuccess);
 			// 1987-07-01..1990-12-31 is 1280 days: 9000/10 x 1280/365.25 = 3154.00 (WDV 6846, residual life
 			// 10 - 3.50445 = 6.49555); then 5846/6.49555 x 365/365.25 = 899.38.
-			AssetValuation saved = Load(v.ValuationKey);
+			AssetValuation saved = Db.Reload(v);
 			Assert.Equal(4053.38m, saved.AccumulatedDepreciation);
 			Assert.Equal(5946.62m, saved.WrittenDownValue);
 
@@ -236,11 +136,11 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal(446m, D(last, "DEPRECAMT"));
 			Assert.Equal(new DateTime(1991, 6, 30), (DateTime)last["DEPRECDATE"]);
 			Assert.Equal("Y", last["DISPSLFLAG"]);
-			AssetValuation saved = Load(v.ValuationKey);
+			AssetValuation saved = Db.Reload(v);
 			Assert.Equal(4046m, saved.AccumulatedDepreciation);    // 3600 + 446
 			Assert.Equal(-954m, saved.ProfitLoss);                 // 5000 - 10000 + 4046
 			Assert.Equal(0m, saved.WrittenDownValue);
-			DataRow run = Rows("SELECT * FROM " + T + "ASSVALRUN WHERE ASSVALRUNKEY = @k", Convert.ToInt32(last["ASSVALRUNKEY"])).Rows[0];
+			DataRow run = Db.Rows("SELECT * FROM " + T + "ASSVALRUN WHERE ASSVALRUNKEY = @k", Convert.ToInt32(last["ASSVALRUNKEY"])).Rows[0];
 			Assert.Equal((short)AssValRunType.Disposal, Convert.ToInt16(run["RUNTYPE"]));
 			Assert.Equal(new DateTime(1991, 6, 1), (DateTime)Of("ASSVALMOVEMENT", v.ValuationKey, "EFFECTIVEDTTM").Single()["EFFECTIVEDTTM"]);
 
@@ -255,7 +155,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal(new DateTime(1991, 3, 31), (DateTime)last["DEPRECDATE"]);
 			Assert.Equal(221.77m, D(last, "DEPRECAMT"));
 			Assert.Equal(new[] { "N", "Y" }, new[] { last["DISPSLFLAG"], last["TOBESOLDFLAG"] });
-			Assert.Equal(-1178.23m, Load(held.ValuationKey).ProfitLoss);
+			Assert.Equal(-1178.23m, Db.Reload(held).ProfitLoss);
 		}
 
 		[Fact]
@@ -270,7 +170,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			// Rebuilt 11000/10 x 4 = 4400 (WDV 7600), then 6600/6 x 181/365.25 = 545.11 to the disposal, in one run.
 			DataRow[] added = Of("ASSDEPRE", v.ValuationKey, "DEPRECKEY").Skip(1).ToArray();
 			Assert.Equal(new[] { 4400m, 545.11m }, added.Select(r => D(r, "DEPRECAMT")));
-			AssetValuation saved = Load(v.ValuationKey);
+			AssetValuation saved = Db.Reload(v);
 			Assert.Equal(-2054.89m, saved.ProfitLoss);              // 5000 - 12000 + 4945.11
 			Assert.Equal(0m, saved.WrittenDownValue);
 			// Each step's history keeps its own figures: the rebuilt step is not overwritten by the disposal's.
@@ -288,7 +188,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			v.Comments = "Life extended";
 			Assert.True(v.CalculateDepreciationsAndUpdate().IsSuccess);
 
-			AssetValuation saved = Load(v.ValuationKey);
+			AssetValuation saved = Db.Reload(v);
 			Assert.Equal(8.0, saved.DepreciationResidualLife, 6);  // 6 left after 4 of 10 years, + 2
 			Assert.Equal(6400m, saved.WrittenDownValue);
 			Assert.Equal("Life extended", saved.Comments);
@@ -309,7 +209,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 			Assert.False(r.IsSuccess);
 			Assert.Equal("Invalid Disposal Date. The disposal date must be after the last recalculation date.", r.Description);
-			Assert.Equal(10000m, Load(v.ValuationKey).InitialCost);
+			Assert.Equal(10000m, Db.Reload(v).InitialCost);
 			Assert.Equal(histories, Of("ASSVALH", v.ValuationKey, "ASSVALHISTKEY").Length);
 			Assert.Single(Of("ASSDEPRE", v.ValuationKey, "DEPRECKEY"));
 			Assert.Single(Of("ASSVALJOURNALDETAILS", v.ValuationKey, "ASSVALJOURNALDETAILSKEY"));

@@ -2,13 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
-using Welririx.Core.BatchManager.BatchTasks;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Resources;
 using Xunit;
 
 namespace Welririx.AssetManagement.AssetValuation.Tests
@@ -34,121 +30,25 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			}
 		}
 
-		private const string Family = "AssetManagement.AssetValuation";
 		private static readonly DateTime Jun94 = new DateTime(1994, 6, 30), Dec94 = new DateTime(1994, 12, 31);
 
-		static RevaluationRollbackTests()
-		{
-			// The fiscal years and monthly periods of 1994-1995, once for all runs of this file.
-			for (int y = 1994; y <= 1995; y++)
-			{
-				IAccountingPeriodCollection periods = (IAccountingPeriodCollection)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", Db.User);
-				DBOperativeCollection where = new DBOperativeCollection();
-				where.Add(new IDOperativeByCommonID("Resources", "AccountingPeriod.StartDate", ComparisonOperator.Equal, new DateTime(y, 1, 1)));
-				periods.Load(null, where, null);
-				if (periods.Count > 0) continue;
-				FiscalYear fy = (FiscalYear)ServerApplication.NewComponent("Welririx.Resources.FiscalYear", Db.User);
-				fy.StartDate = new DateTime(y, 1, 1);
-				fy.EndDate = new DateTime(y, 12, 31);
-				fy.Add().Assert();
-				for (int m = 1; m <= 12; m++)
-				{
-					AccountingPeriod p = (AccountingPeriod)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriod", Db.User);
-					p.StartDate = new DateTime(y, m, 1);
-					p.Add().Assert();
-				}
-			}
-		}
+		static RevaluationRollbackTests() { Db.Calendar(1994, 1995, 1994, 1995); }
 
 		#region The host's part
-
-		private static AssetValuationBook Book()
-		{
-			AssetValuationBook book = Db.New<AssetValuationBook>("AssetValuationBook");
-			book.Code = Db.Code("RR");
-			book.Description = "Book";
-			book.Add().Assert();
-			return book;
-		}
-
-		private static AssetValuationGroup Group()
-		{
-			AssetValuationGroup group = Db.New<AssetValuationGroup>("AssetValuationGroup");
-			group.AssetValuationGroupID = Db.Code("RRG");
-			group.Description = "Group";
-			group.Add().Assert();
-			return group;
-		}
 
 		/// <summary>A valuation bought 1 Jan 1994, straight line over 10 years, no residual; in the group if one is given.</summary>
 		private static AssetValuation Valuation(AssetValuationGroup group, AssetValuationBook book, decimal cost)
 		{
-			Asset asset = (Asset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", Db.User);
-			asset.ID = Db.Code("RRA");
-			asset.Add().Assert();
-			AssetValuation v = Db.New<AssetValuation>("AssetValuation");
-			v.Asset = asset;
-			v.BookID = book;
-			v.AcquisitionDate = new DateTime(1994, 1, 1);
-			v.InitialCost = cost;
-			v.ExpectedLife = 10;
-			v.DepreciationType = DepreciationMethod.StraightLine;
-			v.Add().Assert();
+			AssetValuation v = Db.Valuation(book, new DateTime(1994, 1, 1), cost);
 			if (group != null) group.AddValuationToGroup(v.ValuationKey).Assert();
 			return v;
-		}
-
-		private static AssetValuation Reload(AssetValuation v) { return Load<AssetValuation>("AssetValuation", x => x.ValuationKey = v.ValuationKey); }
-		private static IAssetValuationRun Reload(IAssetValuationRun r) { return Load<IAssetValuationRun>("AssetValuationRun", x => x.AssetValuationRunNumberKey = r.AssetValuationRunNumberKey); }
-
-		private static T Load<T>(string className, Action<T> setKey) where T : IComponent
-		{
-			T c = Db.New<T>(className);
-			setKey(c);
-			c.LoadByKey().Assert();
-			return c;
-		}
-
-		private static bool Exists<T>(string className, Action<T> setKey) where T : IComponent
-		{
-			T c = Db.New<T>(className);
-			setKey(c);
-			return !c.LoadByKey().IsNoDataFound;
-		}
-
-		/// <summary>The rows of a collection whose CommonID property equals the value.</summary>
-		private static T[] Rows<T>(string collection, string commonId, object value)
-		{
-			IComponentCollection rows = Db.New<IComponentCollection>(collection);
-			DBOperativeCollection where = new DBOperativeCollection();
-			where.Add(new IDOperativeByCommonID(Family, commonId, ComparisonOperator.Equal, value));
-			rows.Load(null, where, null);
-			return rows.Cast<T>().ToArray();
-		}
-
-		/// <summary>The run record as the scheduling screen makes it.</summary>
-		private static IAssetValuationRun NewRun(AssetValuationGroup group, DateTime date, AssValRunType type)
-		{
-			IAssetValuationRun run = new AssetValuationFunctions(Db.User).Run.StartValuationRun(date, group, type);
-			run.Add().Assert();
-			return run;
-		}
-
-		private static Result Schedule<TProcess, TCondition>(TCondition condition)
-		{
-			StringWriter xml = new StringWriter();
-			new XmlSerializer(typeof(TCondition)).Serialize(xml, condition);
-			return BatchManager.Run(typeof(TProcess).FullName, BatchManager.Schedule(Db.User, "1", xml.ToString()));
 		}
 
 		/// <summary>The scheduled depreciation of the group's book (job 4).</summary>
 		private static IAssetValuationRun Depreciate(AssetValuationGroup group, AssetValuationBook book, DateTime through)
 		{
-			IAssetValuationRun run = NewRun(group, through, AssValRunType.Depreciation);
-			AssetDepreciationCollectionBatchConfig c = new AssetDepreciationCollectionBatchConfig();
-			c.configs.Add(new AssetDepreciationBatchConfig { AssetValuationRunKey = run.AssetValuationRunNumberKey, SelectedAssetValuationGroupKey = group.AssetValuationGroupKey, SelectedAssetValuationBookCodes = book.Code, CalculatedThroughDate = through, EffectiveDate = through });
-			Schedule<ValuationDepreciation, AssetDepreciationCollectionBatchConfig>(c).Assert();
-			return Reload(run);
+			Db.Depreciate(group, book.Code, through, out IAssetValuationRun run).Assert();
+			return run;
 		}
 
 		private static AssetRevaluationBatchConfig Revaluation(IAssetValuationRun run, AssetValuationGroup group, AssetValuationBook book, RevaluateMethod method, int formulaHandler = 0)
@@ -160,12 +60,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		{
 			AssetRevaluationCollectionBatchConfig c = new AssetRevaluationCollectionBatchConfig();
 			c.configs.AddRange(configs);
-			return Schedule<Revaluation, AssetRevaluationCollectionBatchConfig>(c);
+			return Db.Run<Revaluation>(c);
 		}
 
 		private static Result RollBack(IAssetValuationRun run)
 		{
-			return Schedule<AssetValuationRollback, AssetValuationRollbackBatchConfig>(new AssetValuationRollbackBatchConfig { AssetValuationRunKey = run.AssetValuationRunNumberKey });
+			return Db.Run<AssetValuationRollback>(new AssetValuationRollbackBatchConfig { AssetValuationRunKey = run.AssetValuationRunNumberKey });
 		}
 
 		/// <summary>Runs the action with AssetManagement/AssetValuation/@RollbackBatchSize set, then puts the settings back.</summary>
@@ -195,15 +95,15 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void RevaluationRunRevaluesTheSelectedBooksThroughTheFormulaHandler()
 		{
-			AssetValuationBook book = Book(), other = Book();
-			AssetValuationGroup group = Group();
+			AssetValuationBook book = Db.Book(), other = Db.Book();
+			AssetValuationGroup group = Db.Group();
 			AssetValuation a = Valuation(group, book, 1000m), b = Valuation(group, book, 400m);
 			Valuation(group, other, 700m);
-			IAssetValuationRun run = NewRun(group, Jun94, AssValRunType.Revaluation);
+			IAssetValuationRun run = Db.NewRun(group, Jun94, AssValRunType.Revaluation);
 
 			Assert.True(Revalue(Revaluation(run, group, book, RevaluateMethod.RevaluationUsingMarketValue, HandlerKey<HalfAgainFormula>())).IsSuccess);
 
-			IAssetValuationRun done = Reload(run);
+			IAssetValuationRun done = Db.Reload(run);
 			Assert.Equal(AssetValuationRunStatus.OK, done.StatusComplete);
 			Assert.Equal(new[] { 0, 2, 2 }, new[] { done.NumDepre, done.NumVal, done.NumReval });
 			Assert.True(done.InitialBatchDTTM > DateTime.MinValue);
@@ -218,13 +118,13 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void FailedGroupIsRolledBackAndReportedWhileTheNextGroupRuns()
 		{
-			AssetValuationBook book = Book();
-			AssetValuationGroup failing = Group(), next = Group();
+			AssetValuationBook book = Db.Book();
+			AssetValuationGroup failing = Db.Group(), next = Db.Group();
 			// The formula fails on the failing group's one valuation and on the first of the next group's two.
 			AssetValuation free = Valuation(failing, book, 0m);
 			Valuation(next, book, 0m);
 			AssetValuation priced = Valuation(next, book, 200m);
-			IAssetValuationRun failingRun = NewRun(failing, Jun94, AssValRunType.Revaluation), nextRun = NewRun(next, Jun94, AssValRunType.Revaluation);
+			IAssetValuationRun failingRun = Db.NewRun(failing, Jun94, AssValRunType.Revaluation), nextRun = Db.NewRun(next, Jun94, AssValRunType.Revaluation);
 			int formula = HandlerKey<HalfAgainFormula>();
 
 			TextWriter stderr = Console.Error;
@@ -242,12 +142,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal(77, r.Code);
 			Assert.Equal(" REVALUATION FOR " + failing.AssetValuationGroupID + " FAILED : no price for " + free.ValuationKey, r.Message);
 			Assert.Contains("no price for " + free.ValuationKey, log.ToString());
-			IAssetValuationRun failed = Reload(failingRun);
+			IAssetValuationRun failed = Db.Reload(failingRun);
 			Assert.Equal(AssetValuationRunStatus.Complete, failed.StatusComplete);
 			Assert.Equal(0, failed.Revaluations.Count);
 			Assert.Equal(DateTime.MinValue, failed.InitialBatchDTTM);
 			// A failed formula on an item that is not the last only skips that item.
-			IAssetValuationRun done = Reload(nextRun);
+			IAssetValuationRun done = Db.Reload(nextRun);
 			Assert.Equal(AssetValuationRunStatus.OK, done.StatusComplete);
 			Assert.Equal(new[] { 2, 1 }, new[] { done.NumVal, done.NumReval });
 			IRevaluation reval = done.Revaluations.Cast<IRevaluation>().Single();
@@ -263,15 +163,15 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void DepreciationRunIsRolledBackInBatches()
 		{
-			AssetValuationBook book = Book();
-			AssetValuationGroup group = Group();
+			AssetValuationBook book = Db.Book();
+			AssetValuationGroup group = Db.Group();
 			AssetValuation[] vals = { Valuation(group, book, 1200m), Valuation(group, book, 2400m), Valuation(group, book, 3600m) };
 			IAssetValuationRun run = Depreciate(group, book, Dec94);
 			int key = run.AssetValuationRunNumberKey;
 			// 1200 / 10 years x 365 / 365.25 days
-			Assert.Equal(119.92m, Reload(vals[0]).AccumulatedDepreciation);
-			Assert.Equal(3, Rows<IValuationDepreciation>("ValuationDepreciationCollection", "ValuationDepreciation.AssetValuationRun", key).Length);
-			Assert.Equal(key, Load<AssetValuationGroup>("AssetValuationGroup", g => g.AssetValuationGroupKey = group.AssetValuationGroupKey).LastAssetValuationRun);
+			Assert.Equal(119.92m, Db.Reload(vals[0]).AccumulatedDepreciation);
+			Assert.Equal(3, Db.Rows<IValuationDepreciation>("ValuationDepreciationCollection", "ValuationDepreciation.AssetValuationRun", key).Length);
+			Assert.Equal(key, Db.Reload(group).LastAssetValuationRun);
 			// What the journal process adds for the run: a journal, a journal detail, a revaluation journalled by it.
 			AssetValuationJournal journal = Db.New<AssetValuationJournal>("AssetValuationJournal");
 			journal.AssValRunKey = run;
@@ -295,33 +195,33 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			WithRollbackBatchSize(2, () => r = RollBack(run));
 
 			Assert.True(r.IsSuccess, r.Message);
-			Assert.Empty(Rows<IValuationDepreciation>("ValuationDepreciationCollection", "ValuationDepreciation.AssetValuationRun", key));
+			Assert.Empty(Db.Rows<IValuationDepreciation>("ValuationDepreciationCollection", "ValuationDepreciation.AssetValuationRun", key));
 			foreach (AssetValuation v in vals)
 			{
-				AssetValuation back = Reload(v);
+				AssetValuation back = Db.Reload(v);
 				Assert.Equal(new[] { v.InitialCost, 0m }, new[] { back.WrittenDownValue, back.AccumulatedDepreciation });
 				Assert.Equal(DateTime.MinValue, back.ValuationDate);
 			}
-			IValuationHistory[] histories = Rows<IValuationHistory>("ValuationHistoryCollection", "ValuationHistory.AssetValuationRunKey", key);
+			IValuationHistory[] histories = Db.Rows<IValuationHistory>("ValuationHistoryCollection", "ValuationHistory.AssetValuationRunKey", key);
 			Assert.Equal(3, histories.Length);
 			Assert.All(histories, h => Assert.Equal("Y", h.HasRunBeenRolledBack));
-			Assert.False(Exists<AssetValuationJournal>("AssetValuationJournal", j => j.AssetValuationJournalKey = journal.AssetValuationJournalKey));
-			Assert.Equal(1, Load<AssetValuationJournalDetails>("AssetValuationJournalDetails", d => d.AssetValuationJournalDetaiKey = detail.AssetValuationJournalDetaiKey).AssValRunKey.AssetValuationRunNumberKey);
-			Revaluation unjournalled = Load<Revaluation>("Revaluation", x => x.AssetRevaluationKey = journalled.AssetRevaluationKey);
+			Assert.False(Db.Exists<AssetValuationJournal>("AssetValuationJournal", j => j.AssetValuationJournalKey = journal.AssetValuationJournalKey));
+			Assert.Equal(1, Db.Load<AssetValuationJournalDetails>("AssetValuationJournalDetails", d => d.AssetValuationJournalDetaiKey = detail.AssetValuationJournalDetaiKey).AssValRunKey.AssetValuationRunNumberKey);
+			Revaluation unjournalled = Db.Load<Revaluation>("Revaluation", x => x.AssetRevaluationKey = journalled.AssetRevaluationKey);
 			Assert.Equal(0, unjournalled.JournalValuationRun);
 			Assert.Equal(DateTime.MinValue, unjournalled.JournalDate);
-			Assert.False(Exists<IAssetValuationRun>("AssetValuationRun", x => x.AssetValuationRunNumberKey = key));
-			Assert.Equal(1, Load<AssetValuationGroup>("AssetValuationGroup", g => g.AssetValuationGroupKey = group.AssetValuationGroupKey).LastAssetValuationRun);
+			Assert.False(Db.Exists<IAssetValuationRun>("AssetValuationRun", x => x.AssetValuationRunNumberKey = key));
+			Assert.Equal(1, Db.Reload(group).LastAssetValuationRun);
 		}
 
 		[Fact]
 		public void DepreciationRunIsRefusedWhileALaterRunOrCommittedJournalsStandOnIt()
 		{
-			AssetValuationBook book = Book();
-			AssetValuationGroup group = Group();
+			AssetValuationBook book = Db.Book();
+			AssetValuationGroup group = Db.Group();
 			AssetValuation v = Valuation(group, book, 1000m);
 			IAssetValuationRun first = Depreciate(group, book, Jun94), later = Depreciate(group, book, Dec94);
-			IAssetValuationRun empty = NewRun(group, Dec94, AssValRunType.Depreciation);
+			IAssetValuationRun empty = Db.NewRun(group, Dec94, AssValRunType.Depreciation);
 
 			Result r = RollBack(first);
 			Assert.Equal(21, r.Code);
@@ -330,26 +230,26 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			later.JournalCommitDTTM = new DateTime(1995, 1, 5);
 			later.Update().Assert();
 			Assert.StartsWith("Cannot rollback the run. Journal entries have been committed.", RollBack(later).Description);
-			Assert.True(Exists<IAssetValuationRun>("AssetValuationRun", x => x.AssetValuationRunNumberKey = later.AssetValuationRunNumberKey));
+			Assert.True(Db.Exists<IAssetValuationRun>("AssetValuationRun", x => x.AssetValuationRunNumberKey = later.AssetValuationRunNumberKey));
 
 			// Journals reversed: the later run goes, then the first; each restores the valuation as it was before it.
 			later.JournalCommitDTTM = DateTime.MinValue;
 			later.Update().Assert();
 			Assert.True(RollBack(later).IsSuccess);
 			// 1000 / 10 years x 181 days (1 Jan - 30 Jun) / 365.25 = 49.56
-			AssetValuation back = Reload(v);
+			AssetValuation back = Db.Reload(v);
 			Assert.Equal(new[] { 950.44m, 49.56m }, new[] { back.WrittenDownValue, back.AccumulatedDepreciation });
 			Assert.Equal(Jun94, back.ValuationDate);
-			Assert.Equal(first.AssetValuationRunNumberKey, Load<AssetValuationGroup>("AssetValuationGroup", g => g.AssetValuationGroupKey = group.AssetValuationGroupKey).LastAssetValuationRun);
+			Assert.Equal(first.AssetValuationRunNumberKey, Db.Reload(group).LastAssetValuationRun);
 			Assert.True(RollBack(first).IsSuccess);
-			Assert.Equal(1000m, Reload(v).WrittenDownValue);
+			Assert.Equal(1000m, Db.Reload(v).WrittenDownValue);
 		}
 
 		[Fact]
 		public void FailureDuringRollbackUndoesEveryStep()
 		{
-			AssetValuationBook book = Book();
-			AssetValuationGroup group = Group();
+			AssetValuationBook book = Db.Book();
+			AssetValuationGroup group = Db.Group();
 			AssetValuation kept = Valuation(group, book, 1200m), orphan = Valuation(group, book, 2400m);
 			IAssetValuationRun run = Depreciate(group, book, Dec94);
 			// The asset of the second valuation is deleted, so its restored valuation cannot be saved.
@@ -360,20 +260,20 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.False(r.IsSuccess);
 			Assert.Equal(2827007, r.Code);
 			Assert.Equal(2, run.Depreciations.Count);
-			Assert.Equal(119.92m, Reload(kept).AccumulatedDepreciation);
-			Assert.True(Exists<IAssetValuationRun>("AssetValuationRun", x => x.AssetValuationRunNumberKey = run.AssetValuationRunNumberKey));
-			Assert.All(Rows<IValuationHistory>("ValuationHistoryCollection", "ValuationHistory.AssetValuationRunKey", run.AssetValuationRunNumberKey), h => Assert.Equal("N", h.HasRunBeenRolledBack));
+			Assert.Equal(119.92m, Db.Reload(kept).AccumulatedDepreciation);
+			Assert.True(Db.Exists<IAssetValuationRun>("AssetValuationRun", x => x.AssetValuationRunNumberKey = run.AssetValuationRunNumberKey));
+			Assert.All(Db.Rows<IValuationHistory>("ValuationHistoryCollection", "ValuationHistory.AssetValuationRunKey", run.AssetValuationRunNumberKey), h => Assert.Equal("N", h.HasRunBeenRolledBack));
 		}
 
 		[Fact]
 		public void IndividualRunIsRolledBackUnlessItWasMadeForACostChange()
 		{
-			AssetValuationBook book = Book();
+			AssetValuationBook book = Db.Book();
 			AssetValuation changed = Valuation(null, book, 1000m), plain = Valuation(null, book, 1000m);
 			// A run of one valuation (the default group 1) as a recalculation makes it: one depreciation, the valuation saved under the run.
 			Func<AssetValuation, IAssetValuationRun> individual = v =>
 			{
-				IAssetValuationRun run = new AssetValuationFunctions(Db.User).Run.StartValuationRun(Dec94, null, AssValRunType.Depreciation);
+				IAssetValuationRun run = Db.Functions().Run.StartValuationRun(Dec94, null, AssValRunType.Depreciation);
 				run.NumDepre = 1;
 				run.Add().Assert();
 				ValuationDepreciation d = Db.New<ValuationDepreciation>("ValuationDepreciation");
@@ -393,7 +293,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 			Assert.Equal("Cannot rollback run, " + costRun.AssetValuationRunNumberKey + ", because this run was generated for a change to the initial cost of valuation, " + changed.ValuationKey + ".", RollBack(costRun).Description);
 			Assert.True(RollBack(plainRun).IsSuccess);
-			AssetValuation back = Reload(plain);
+			AssetValuation back = Db.Reload(plain);
 			Assert.Equal(new[] { 1000m, 0m }, new[] { back.WrittenDownValue, back.AccumulatedDepreciation });
 			Assert.Equal(0, plainRun.Depreciations.Count);
 		}
@@ -401,23 +301,23 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void RevaluationRunIsRolledBackUnlessTheValuationWasDepreciatedPastIt()
 		{
-			AssetValuationBook book = Book();
-			AssetValuationGroup group = Group();
+			AssetValuationBook book = Db.Book();
+			AssetValuationGroup group = Db.Group();
 			AssetValuation v = Valuation(group, book, 1000m);
 			Valuation(group, book, 500m);
-			IAssetValuationRun early = NewRun(group, Jun94, AssValRunType.Revaluation);
+			IAssetValuationRun early = Db.NewRun(group, Jun94, AssValRunType.Revaluation);
 			Revalue(Revaluation(early, group, book, RevaluateMethod.RevaluationUsingMarketValue)).Assert();
 			Depreciate(group, book, Dec94);
-			IAssetValuationRun late = NewRun(group, new DateTime(1995, 6, 30), AssValRunType.Revaluation), empty = NewRun(group, new DateTime(1995, 6, 30), AssValRunType.Revaluation);
+			IAssetValuationRun late = Db.NewRun(group, new DateTime(1995, 6, 30), AssValRunType.Revaluation), empty = Db.NewRun(group, new DateTime(1995, 6, 30), AssValRunType.Revaluation);
 			Revalue(Revaluation(late, group, book, RevaluateMethod.GrossRevaluation)).Assert();
-			Assert.Equal(2, Rows<IRevaluation>("RevaluationCollection", "Revaluation.AssetValuationRun", late.AssetValuationRunNumberKey).Length);
+			Assert.Equal(2, Db.Rows<IRevaluation>("RevaluationCollection", "Revaluation.AssetValuationRun", late.AssetValuationRunNumberKey).Length);
 
 			Assert.Equal("Cannot rollback the run. Depreciation has been performed past revaluation. Run and valuation: " + early.AssetValuationRunNumberKey + " " + v.ValuationKey + ".", RollBack(early).Description);
 			Assert.Equal("Cannot rollback run, " + empty.AssetValuationRunNumberKey + ". There are no revaluations associated with this run. It may have already been rolled back.", RollBack(empty).Description);
 			Assert.True(RollBack(late).IsSuccess);
-			Assert.Empty(Rows<IRevaluation>("RevaluationCollection", "Revaluation.AssetValuationRun", late.AssetValuationRunNumberKey));
-			Assert.False(Exists<IAssetValuationRun>("AssetValuationRun", x => x.AssetValuationRunNumberKey = late.AssetValuationRunNumberKey));
-			Assert.Equal(2, Reload(early).Revaluations.Count);
+			Assert.Empty(Db.Rows<IRevaluation>("RevaluationCollection", "Revaluation.AssetValuationRun", late.AssetValuationRunNumberKey));
+			Assert.False(Db.Exists<IAssetValuationRun>("AssetValuationRun", x => x.AssetValuationRunNumberKey = late.AssetValuationRunNumberKey));
+			Assert.Equal(2, Db.Reload(early).Revaluations.Count);
 		}
 
 		#endregion
@@ -427,11 +327,11 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void HistoryLookUpsFindTheSnapshotsOfAValuation()
 		{
-			AssetValuationBook book = Book();
-			AssetValuationGroup group = Group();
+			AssetValuationBook book = Db.Book();
+			AssetValuationGroup group = Db.Group();
 			AssetValuation v = Valuation(group, book, 1000m);
 			IAssetValuationRun first = Depreciate(group, book, Jun94), later = Depreciate(group, book, Dec94);
-			AVHistoryFunctions history = new AssetValuationFunctions(Db.User).History;
+			AVHistoryFunctions history = Db.Functions().History;
 
 			// Saved (no date), depreciated to 30 Jun, depreciated to 31 Dec: oldest first.
 			IValuationHistoryCollection all = history.GetHistoriesByAssetValuation(v);
@@ -458,9 +358,9 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			// Restore without saving gives the valuation as it was; the database keeps the later state.
 			IAssetValuation restored = history.RestoreAssetValuationHistory(h[1], false);
 			Assert.Equal(new[] { 950.44m, 49.56m }, new[] { restored.WrittenDownValue, restored.AccumulatedDepreciation });
-			Assert.Equal(Dec94, Reload(v).ValuationDate);
+			Assert.Equal(Dec94, Db.Reload(v).ValuationDate);
 			history.RestoreAssetValuationHistory(h[1], true);
-			Assert.Equal(Jun94, Reload(v).ValuationDate);
+			Assert.Equal(Jun94, Db.Reload(v).ValuationDate);
 			// Saving the restore took a new snapshot of 30 Jun, its second calculation: now the latest of that date.
 			IValuationHistory latest = history.GetLatestHistory(h[1]);
 			Assert.Equal(2, latest.RecalculationNumber);

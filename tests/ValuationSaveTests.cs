@@ -1,9 +1,6 @@
 using System;
 using System.Data;
-using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Resources;
 using Xunit;
 
 namespace Welririx.AssetManagement.AssetValuation.Tests
@@ -18,7 +15,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void ValuationIsAddedWithDefaultsHistoryAndJournalThenUpdatedAndDeleted()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 1000m);
+			AssetValuation av = NewValuation(1000m);
 			av.AccumulatedDepreciation = 5m;
 			av.AnnualDepreciation = 6m;
 			av.CapitalExpense = 7m;
@@ -29,7 +26,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			av.CapitalExpenditureDate = Acquired.AddMonths(-6);
 			Assert.True(av.Add().IsSuccess);
 
-			AssetValuation saved = Load(av.ValuationKey);
+			AssetValuation saved = Db.Reload(av);
 			Assert.Equal(1000m, saved.WrittenDownValue);
 			Assert.Equal(1000m, saved.RevaluedAmount);
 			Assert.Equal(0m, saved.AccumulatedDepreciation);
@@ -57,28 +54,26 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			history = History(av.ValuationKey);
 			Assert.Equal(2, history.Rows.Count);
 			Assert.Equal(2, Convert.ToInt32(history.Rows[1]["RECLNO"]));
-			Assert.Equal("Checked", Load(av.ValuationKey).Comments);
+			Assert.Equal("Checked", Db.Reload(av).Comments);
 
-			Assert.True(Load(av.ValuationKey).Delete().IsSuccess);
-			AssetValuation gone = Db.New<AssetValuation>("AssetValuation");
-			gone.ValuationKey = av.ValuationKey;
-			Assert.True(gone.LoadByKey().IsNoDataFound);
+			Assert.True(Db.Reload(av).Delete().IsSuccess);
+			Assert.False(Db.Exists<AssetValuation>("AssetValuation", x => x.ValuationKey = av.ValuationKey));
 		}
 
 		[Fact]
 		public void CapitalisedDateAfterAcquisitionIsKept()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 500m);
+			AssetValuation av = NewValuation(500m);
 			av.CapitalExpenditureDate = Acquired.AddMonths(2);
 			Assert.True(av.Add().IsSuccess);
 
-			Assert.Equal(Acquired.AddMonths(2), Load(av.ValuationKey).CapitalExpenditureDate);
+			Assert.Equal(Acquired.AddMonths(2), Db.Reload(av).CapitalExpenditureDate);
 		}
 
 		[Fact]
 		public void ZeroCostWritesHistoryButNoCreationJournal()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 0m);
+			AssetValuation av = NewValuation(0m);
 			Assert.True(av.Add().IsSuccess);
 
 			Assert.Single(History(av.ValuationKey).Rows);
@@ -88,13 +83,13 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void DisposalDateOnAddEmptiesTheDisposedFlagAndFirstHistoryLeavesDisposalOut()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 800m);
+			AssetValuation av = NewValuation(800m);
 			av.DisposalDate = Acquired.AddYears(1);
 			av.DisposalValue = 300m;
 			av.DisposalJournalDate = Acquired.AddYears(1).AddDays(3);
 			Assert.True(av.Add().IsSuccess);
 
-			AssetValuation saved = Load(av.ValuationKey);
+			AssetValuation saved = Db.Reload(av);
 			Assert.Equal(Acquired.AddYears(1), saved.DisposalDate);
 			Assert.Equal("", saved.IsDisposed);
 			DataTable history = History(av.ValuationKey);
@@ -107,17 +102,17 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void UpdateResetsWrittenDownValueAndItsHistoryCarriesDisposal()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 1000m);
+			AssetValuation av = NewValuation(1000m);
 			Assert.True(av.Add().IsSuccess);
 
-			AssetValuation edit = Load(av.ValuationKey);
+			AssetValuation edit = Db.Reload(av);
 			edit.InitialCost = 1200m;
 			edit.WrittenDownValue = 50m;
 			edit.DisposalDate = Acquired.AddYears(2);
 			edit.DisposalValue = 400m;
 			Assert.True(edit.Update().IsSuccess);
 
-			AssetValuation saved = Load(av.ValuationKey);
+			AssetValuation saved = Db.Reload(av);
 			Assert.Equal(1200m, saved.WrittenDownValue);
 			Assert.Equal("", saved.IsDisposed);
 			DataTable history = History(av.ValuationKey);
@@ -130,14 +125,14 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void UpdateUnderARunKeepsWrittenDownValueAndTagsHistoryWithTheRun()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 1000m);
+			AssetValuation av = NewValuation(1000m);
 			Assert.True(av.Add().IsSuccess);
 
-			AssetValuation edit = Load(av.ValuationKey);
+			AssetValuation edit = Db.Reload(av);
 			edit.WrittenDownValue = 900m;
 			Assert.True(edit.Update(7).IsSuccess);
 
-			Assert.Equal(900m, Load(av.ValuationKey).WrittenDownValue);
+			Assert.Equal(900m, Db.Reload(av).WrittenDownValue);
 			DataTable history = History(av.ValuationKey);
 			Assert.Equal(7, Convert.ToInt32(history.Rows[1]["ASSVALRUNKEY"]));
 		}
@@ -145,14 +140,14 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void RecalculationNumberCountsOnlyHistoryOfTheSameValuationDate()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 1000m);
+			AssetValuation av = NewValuation(1000m);
 			av.ValuationDate = new DateTime(2024, 6, 30);
 			Assert.True(av.Add().IsSuccess);
 
-			AssetValuation edit = Load(av.ValuationKey);
+			AssetValuation edit = Db.Reload(av);
 			edit.ValuationDate = new DateTime(2024, 12, 31);
 			Assert.True(edit.Update().IsSuccess);
-			edit = Load(av.ValuationKey);
+			edit = Db.Reload(av);
 			edit.Comments = "Again";
 			Assert.True(edit.Update().IsSuccess);
 
@@ -164,17 +159,17 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		public void FailedJournalInsertRollsBackValuationAndHistory()
 		{
 			const decimal refusedAmount = 4321.09m;
-			IAsset asset = NewAsset();
-			IAssetValuationBook book = NewBook();
+			IAsset asset = Db.Asset();
+			IAssetValuationBook book = Db.Book();
 			// A first save makes sure the journal table is there.
-			Assert.True(NewValuation(NewAsset(), book, 1m).Add().IsSuccess);
+			Assert.True(NewValuation(1m, null, book).Add().IsSuccess);
 
 			string table = new AssetValuationJournalDetails().GetTheSchemaTable().FullName;
 			string constraint = "h_job1_refuse_" + Guid.NewGuid().ToString("N").Substring(0, 8);
 			OwnConnection("ALTER TABLE " + table + " ADD CONSTRAINT " + constraint + " CHECK (AMOUNT <> " + refusedAmount + ") NOT VALID");
 			try
 			{
-				AssetValuation av = NewValuation(asset, book, refusedAmount);
+				AssetValuation av = NewValuation(refusedAmount, asset, book);
 				Result r = av.Add();
 				Assert.False(r.IsSuccess);
 
@@ -190,7 +185,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void FailedHistoryInsertRollsBackTheUpdate()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 300m);
+			AssetValuation av = NewValuation(300m);
 			av.Comments = "Before";
 			Assert.True(av.Add().IsSuccess);
 
@@ -198,7 +193,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			OwnConnection("ALTER TABLE AssetManagement_AssetValuation.ASSVALH ADD CONSTRAINT " + constraint + " CHECK (COMMENTS IS DISTINCT FROM '" + constraint + "') NOT VALID");
 			try
 			{
-				AssetValuation edit = Load(av.ValuationKey);
+				AssetValuation edit = Db.Reload(av);
 				edit.Comments = constraint;
 				Assert.False(edit.Update().IsSuccess);
 			}
@@ -207,7 +202,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 				OwnConnection("ALTER TABLE AssetManagement_AssetValuation.ASSVALH DROP CONSTRAINT IF EXISTS " + constraint);
 			}
 
-			Assert.Equal("Before", Load(av.ValuationKey).Comments);
+			Assert.Equal("Before", Db.Reload(av).Comments);
 			Assert.Single(History(av.ValuationKey).Rows);
 		}
 
@@ -215,23 +210,21 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void ObsoleteSaveMethodsWriteOneHistoryRowAndOneJournalPerSave()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 1000m);
+			AssetValuation av = NewValuation(1000m);
 			Assert.True(av.AddValuation(5).IsSuccess);
 			Assert.Single(History(av.ValuationKey).Rows);
 			Assert.Equal(5, Convert.ToInt32(History(av.ValuationKey).Rows[0]["ASSVALRUNKEY"]));
 			Assert.Single(Journals(av.ValuationKey).Rows);
 
-			AssetValuation edit = Load(av.ValuationKey);
+			AssetValuation edit = Db.Reload(av);
 			edit.Comments = "Edited";
 			Assert.True(edit.UpdateValuation(6).IsSuccess);
 			DataTable history = History(av.ValuationKey);
 			Assert.Equal(2, history.Rows.Count);
 			Assert.Equal(6, Convert.ToInt32(history.Rows[1]["ASSVALRUNKEY"]));
 
-			Assert.True(Load(av.ValuationKey).DeleteValuation().IsSuccess);
-			AssetValuation gone = Db.New<AssetValuation>("AssetValuation");
-			gone.ValuationKey = av.ValuationKey;
-			Assert.True(gone.LoadByKey().IsNoDataFound);
+			Assert.True(Db.Reload(av).DeleteValuation().IsSuccess);
+			Assert.False(Db.Exists<AssetValuation>("AssetValuation", x => x.ValuationKey = av.ValuationKey));
 		}
 #pragma warning restore CS0618
 
@@ -242,7 +235,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void ValidNewValuationPassesAndStartsItsRevaluedAmountAtCost()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 700m);
+			AssetValuation av = NewValuation(700m);
 			av.RevaluedAmount = 5m;
 
 			Result r = Validation().ValidateAssetValuation(av);
@@ -254,12 +247,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void SameAssetAndBookAlreadyValuedIsRefused()
 		{
-			IAsset asset = NewAsset();
-			IAssetValuationBook book = NewBook();
-			Assert.True(NewValuation(asset, book, 100m).Add().IsSuccess);
+			IAsset asset = Db.Asset();
+			IAssetValuationBook book = Db.Book();
+			Assert.True(NewValuation(100m, asset, book).Add().IsSuccess);
 
-			Result same = Validation().ValidateAssetValuation(NewValuation(asset, book, 200m), true);
-			Result otherBook = Validation().ValidateAssetValuation(NewValuation(asset, NewBook(), 200m), true);
+			Result same = Validation().ValidateAssetValuation(NewValuation(200m, asset, book), true);
+			Result otherBook = Validation().ValidateAssetValuation(NewValuation(200m, asset), true);
 
 			Assert.False(same.IsSuccess);
 			Assert.Equal(21, same.Code);
@@ -270,12 +263,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void LinearValuationIsRefusedOnlyWhereItsRangeOverlaps()
 		{
-			IAsset road = NewAsset(21);
-			IAssetValuationBook book = NewBook();
-			Assert.True(NewValuation(road, book, 100m, 10, 100).Add().IsSuccess);
+			IAsset road = Db.Asset(21);
+			IAssetValuationBook book = Db.Book();
+			Assert.True(NewValuation(100m, road, book, 10, 100).Add().IsSuccess);
 
-			Result touching = Validation().ValidateAssetValuation(NewValuation(road, book, 100m, 100, 200), true);
-			Result beyond = Validation().ValidateAssetValuation(NewValuation(road, book, 100m, 101, 200), true);
+			Result touching = Validation().ValidateAssetValuation(NewValuation(100m, road, book, 100, 200), true);
+			Result beyond = Validation().ValidateAssetValuation(NewValuation(100m, road, book, 101, 200), true);
 
 			Assert.False(touching.IsSuccess);
 			Assert.Equal("An Asset Valuation already exists for this Asset/Book/Range combination.", touching.Description);
@@ -285,7 +278,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void LinearValuationOfNoLengthIsRefused()
 		{
-			Result r = Validation().ValidateAssetValuation(NewValuation(NewAsset(21), NewBook(), 100m, 50, 50), true);
+			Result r = Validation().ValidateAssetValuation(NewValuation(100m, Db.Asset(21), null, 50, 50), true);
 
 			Assert.False(r.IsSuccess);
 			Assert.Equal("Asset length must be greater than zero ('to' must be greater than 'from').", r.Description);
@@ -294,12 +287,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void AssetDisposedInAnotherBookIsRefused()
 		{
-			IAsset asset = NewAsset();
-			AssetValuation disposed = NewValuation(asset, NewBook(), 100m);
+			IAsset asset = Db.Asset();
+			AssetValuation disposed = NewValuation(100m, asset);
 			disposed.DisposalDate = Acquired.AddYears(1);
 			Assert.True(disposed.Add().IsSuccess);
 
-			Result r = Validation().ValidateAssetValuation(NewValuation(asset, NewBook(), 100m), true);
+			Result r = Validation().ValidateAssetValuation(NewValuation(100m, asset), true);
 
 			Assert.False(r.IsSuccess);
 			Assert.Equal("Cannot add Asset Valuation -  A new Asset Valuation cannot be added for disposed asset.", r.Description);
@@ -308,7 +301,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void InvalidDepreciationMethodIsRefused()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 100m);
+			AssetValuation av = NewValuation(100m);
 			av.DepreciationType = DepreciationMethod.Invalid;
 
 			Result r = Validation().ValidateAssetValuation(av);
@@ -320,11 +313,11 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void DatesBeforeAcquisitionOrDisposalBeforeHeldForSaleAreRefused()
 		{
-			AssetValuation disposedEarly = NewValuation(NewAsset(), NewBook(), 100m);
+			AssetValuation disposedEarly = NewValuation(100m);
 			disposedEarly.DisposalDate = Acquired.AddDays(-1);
-			AssetValuation heldEarly = NewValuation(NewAsset(), NewBook(), 100m);
+			AssetValuation heldEarly = NewValuation(100m);
 			heldEarly.ToBeSoldDate = Acquired.AddDays(-1);
-			AssetValuation disposedBeforeHeld = NewValuation(NewAsset(), NewBook(), 100m);
+			AssetValuation disposedBeforeHeld = NewValuation(100m);
 			disposedBeforeHeld.ToBeSoldDate = Acquired.AddMonths(6);
 			disposedBeforeHeld.DisposalDate = Acquired.AddMonths(3);
 
@@ -336,14 +329,14 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void SavedDisposalDateCanNeitherBeChangedNorCleared()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 100m);
+			AssetValuation av = NewValuation(100m);
 			av.DisposalDate = Acquired.AddYears(1);
 			Assert.True(av.Add().IsSuccess);
-			AssetValuation old = Load(av.ValuationKey);
+			AssetValuation old = Db.Reload(av);
 
-			AssetValuation changed = Load(av.ValuationKey);
+			AssetValuation changed = Db.Reload(av);
 			changed.DisposalDate = Acquired.AddYears(2);
-			AssetValuation cleared = Load(av.ValuationKey);
+			AssetValuation cleared = Db.Reload(av);
 			cleared.DisposalDate = DateTime.MinValue;
 
 			Assert.StartsWith("Invalid Disposal Date. The disposal date cannot be changed directly.", Validation().ValidateAssetValuation(changed, old, false).Description);
@@ -355,17 +348,18 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void NewDisposalDateMustFollowLastRecalculationAndLieInAnAccountingPeriod()
 		{
-			AddAccountingPeriods(new DateTime(2150, 1, 1), new DateTime(2150, 2, 1));
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 100m);
+			Db.Period(new DateTime(2150, 1, 1));
+			Db.Period(new DateTime(2150, 2, 1));
+			AssetValuation av = NewValuation(100m);
 			av.ValuationDate = new DateTime(2150, 1, 10);
 			Assert.True(av.Add().IsSuccess);
-			AssetValuation old = Load(av.ValuationKey);
+			AssetValuation old = Db.Reload(av);
 
-			AssetValuation beforeRecalc = Load(av.ValuationKey);
+			AssetValuation beforeRecalc = Db.Reload(av);
 			beforeRecalc.DisposalDate = new DateTime(2150, 1, 5);
-			AssetValuation noPeriod = Load(av.ValuationKey);
+			AssetValuation noPeriod = Db.Reload(av);
 			noPeriod.DisposalDate = new DateTime(2950, 6, 15);
-			AssetValuation inPeriod = Load(av.ValuationKey);
+			AssetValuation inPeriod = Db.Reload(av);
 			inPeriod.DisposalDate = new DateTime(2150, 1, 20);
 
 			Assert.StartsWith("Invalid Disposal Date. The disposal date must be after the last recalculation", Validation().ValidateAssetValuation(beforeRecalc, old, false).Description);
@@ -376,14 +370,14 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		[Fact]
 		public void ChangedHeldForSaleOrAcquisitionDateMustNotPassTheLastRecalculation()
 		{
-			AssetValuation av = NewValuation(NewAsset(), NewBook(), 100m);
+			AssetValuation av = NewValuation(100m);
 			av.ValuationDate = Acquired.AddYears(1);
 			Assert.True(av.Add().IsSuccess);
-			AssetValuation old = Load(av.ValuationKey);
+			AssetValuation old = Db.Reload(av);
 
-			AssetValuation held = Load(av.ValuationKey);
+			AssetValuation held = Db.Reload(av);
 			held.ToBeSoldDate = Acquired.AddMonths(6);
-			AssetValuation acquired = Load(av.ValuationKey);
+			AssetValuation acquired = Db.Reload(av);
 			acquired.AcquisitionDate = Acquired.AddYears(2);
 
 			Assert.StartsWith("Invalid Held for Sale Date. The held for sale date must be after the last recalculation", Validation().ValidateAssetValuation(held, old, false).Description);
@@ -396,76 +390,29 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		private static AVValidationFunctions Validation()
 		{
-			return new AssetValuationFunctions(Db.User).Validation;
+			return Db.Functions().Validation;
 		}
 
-		private static IAsset NewAsset(int assetType = 0)
+		/// <summary>A valuation not yet added, of a new asset and book unless given, with an asset type of its own.</summary>
+		private static AssetValuation NewValuation(decimal cost, IAsset asset = null, IAssetValuationBook book = null, double fromMeters = 0, double toMeters = 0)
 		{
-			IAsset asset = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", Db.User);
-			asset.ID = Db.Code("A");
-			if (assetType != 0)
-				Assert.True(asset.SetDataValue("COMPTYPE", assetType).IsSuccess);
-			Assert.True(asset.Add().IsSuccess);
-			return asset;
-		}
-
-		private static IAssetValuationBook NewBook()
-		{
-			AssetValuationBook book = Db.New<AssetValuationBook>("AssetValuationBook");
-			book.Code = Db.Code("B");
-			book.Description = "Book";
-			Assert.True(book.Add().IsSuccess);
-			return book;
-		}
-
-		private static AssetValuation NewValuation(IAsset asset, IAssetValuationBook book, decimal cost, double fromMeters = 0, double toMeters = 0)
-		{
-			IAssetType type = (IAssetType)ServerApplication.NewComponent("Welririx.AssetManagement.AssetType", Db.User);
-			Assert.True(type.Add().IsSuccess);
-			AssetValuation av = Db.New<AssetValuation>("AssetValuation");
-			av.Asset = asset;
+			AssetValuation av = Db.Valuation(book ?? Db.Book(), Acquired, cost, asset: asset, add: false);
+			IAssetType type = Db.New<IAssetType>("Welririx.AssetManagement.AssetType");
+			type.Add().Assert();
 			av.AssetType = type;
-			av.BookID = book;
-			av.InitialCost = cost;
-			av.ExpectedLife = 10;
-			av.DepreciationType = DepreciationMethod.StraightLine;
-			av.AcquisitionDate = Acquired;
 			av.LinearFromMeters = fromMeters;
 			av.LinearToMeters = toMeters;
 			return av;
 		}
 
-		private static AssetValuation Load(int valuationKey)
-		{
-			AssetValuation av = Db.New<AssetValuation>("AssetValuation");
-			av.ValuationKey = valuationKey;
-			Assert.True(av.LoadByKey().IsSuccess);
-			return av;
-		}
-
-		private static void AddAccountingPeriods(params DateTime[] starts)
-		{
-			foreach (DateTime start in starts)
-			{
-				IAccountingPeriod period = (IAccountingPeriod)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriod", Db.User);
-				DBOperativeCollection where = new DBOperativeCollection();
-				where.Add(new IDOperativeByCommonID("Resources", "AccountingPeriod.StartDate", start));
-				if (period.Load(where).IsNoDataFound)
-				{
-					period.StartDate = start;
-					Assert.True(period.Add().IsSuccess);
-				}
-			}
-		}
-
 		private static DataTable History(int valuationKey)
 		{
-			return Rows("SELECT * FROM AssetManagement_AssetValuation.ASSVALH WHERE ASSVALKEY = @k ORDER BY ASSVALHISTKEY", valuationKey);
+			return Db.Rows("SELECT * FROM AssetManagement_AssetValuation.ASSVALH WHERE ASSVALKEY = @k ORDER BY ASSVALHISTKEY", valuationKey);
 		}
 
 		private static DataTable Journals(int valuationKey)
 		{
-			return Rows("SELECT * FROM " + new AssetValuationJournalDetails().GetTheSchemaTable().FullName + " WHERE ASSVALKEY = @k", valuationKey);
+			return Db.Rows("SELECT * FROM " + new AssetValuationJournalDetails().GetTheSchemaTable().FullName + " WHERE ASSVALKEY = @k", valuationKey);
 		}
 
 		private static int RecalcNo(DataTable history, int row)
@@ -475,17 +422,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		private static int Count(string sql, object key)
 		{
-			return Convert.ToInt32(Rows(sql, key).Rows[0][0]);
-		}
-
-		private static DataTable Rows(string sql, object key)
-		{
-			DBParameterCollection ps = new DBParameterCollection();
-			ps.Add(new DBParameter("@k", key, ParameterDirection.Input));
-			DataSet ds;
-			Result r = DataServices.ExecSQL(Db.User.GetProvider(), sql, ps, out ds);
-			Assert.True(r.IsSuccess, r.Message);
-			return ds.Tables[0];
+			return Convert.ToInt32(Db.Rows(sql, key).Rows[0][0]);
 		}
 
 		/// <summary>Runs a statement on a connection of its own, outside any save's transaction.</summary>
