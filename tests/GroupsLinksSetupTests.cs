@@ -145,8 +145,6 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			DateTime closedOn = new DateTime(2007, 5, 1);
 			foreach (Asset x in new[] { a, b, other })
 			{
-				// rows a former run left for a key used again
-				Exec("DELETE FROM CRM.CUSTPROB WHERE COMPKEY = @v0; DELETE FROM AssetManagement.ASSETINSPECTION WHERE COMPKEY = @v0; DELETE FROM WorkManagement.HISTORY WHERE COMPKEY = @v0", x.AssetKey);
 				int sr = x.AssetKey * 10;
 				Exec("INSERT INTO CRM.CUSTPROB (SERVNO, COMPKEY, INSPDTTM) VALUES (@v0, @v1, NULL), (@v2, @v1, @v3)", sr, x.AssetKey, sr + 1, closedOn);
 				Exec("INSERT INTO AssetManagement.ASSETINSPECTION (COMMONKEY, COMPKEY, COMPDTTM) VALUES (@v0, @v1, NULL), (@v2, @v1, @v3)", sr, x.AssetKey, sr + 1, closedOn);
