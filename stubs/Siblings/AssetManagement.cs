@@ -243,29 +243,9 @@ namespace Welririx.AssetManagement
 	public interface IAcquisitionType : IComponentCode, IReadOnlyComponent { }
 
 	[Serializable]
-	public class AcquisitionType : ComponentCode, IAcquisitionType
+	public class AcquisitionType : SiblingCode, IAcquisitionType
 	{
-		private static SchemaTable s_Schema;
-		private readonly SiblingCodeData m_Data = new SiblingCodeData();
-
-		public AcquisitionType()
-		{
-			Init("ACQUISTIONTYPE", "AcquisitionType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = m_Data;
-		}
-
-		public override bool IsEffective { get { return SiblingSchema.IsEffective(EffectiveDate, ExpireDate); } }
-		public override IComponentData UnderlyingDataStore { get { return m_Data; } }
-		public override object GetDataValue(string name) { if (CanAutoLoad(name)) LoadByKey(); return SiblingFields.Get(m_Data, name) ?? base.GetDataValue(name); }
-		public override Result SetDataValue(string name, object value) { return SiblingFields.Set(m_Data, name, value) ? Result.Success : base.SetDataValue(name, value); }
-
-		public static Result GetSchemaTable(out SchemaTable table)
-		{
-			table = s_Schema ?? (s_Schema = SiblingSchema.CodeTable("AssetManagement", "AssetManagement", "ACQUISTIONTYPE", "AcquisitionType", "Welririx.AssetManagement.AcquisitionType", 10));
-			return Result.Success;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
+		public AcquisitionType() : base("AssetManagement", "ACQUISTIONTYPE", 10) { }
 	}
 
 	public interface IAssetBudgetNumberBase : IComponentCode, IReadOnlyComponent { }
@@ -273,57 +253,17 @@ namespace Welririx.AssetManagement
 	public interface IAssetBudgetNumber : IAssetBudgetNumberBase { }
 
 	[Serializable]
-	public class AssetBudgetNumber : ComponentCode, IAssetBudgetNumber
+	public class AssetBudgetNumber : SiblingCode, IAssetBudgetNumber
 	{
-		private static SchemaTable s_Schema;
-		private readonly SiblingCodeData m_Data = new SiblingCodeData();
-
-		public AssetBudgetNumber()
-		{
-			Init("ASSETBUDGET", "AssetBudgetNumber", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = m_Data;
-		}
-
-		public override bool IsEffective { get { return SiblingSchema.IsEffective(EffectiveDate, ExpireDate); } }
-		public override IComponentData UnderlyingDataStore { get { return m_Data; } }
-		public override object GetDataValue(string name) { if (CanAutoLoad(name)) LoadByKey(); return SiblingFields.Get(m_Data, name) ?? base.GetDataValue(name); }
-		public override Result SetDataValue(string name, object value) { return SiblingFields.Set(m_Data, name, value) ? Result.Success : base.SetDataValue(name, value); }
-
-		public static Result GetSchemaTable(out SchemaTable table)
-		{
-			table = s_Schema ?? (s_Schema = SiblingSchema.CodeTable("AssetManagement", "AssetManagement", "ASSETBUDGET", "AssetBudgetNumber", "Welririx.AssetManagement.AssetBudgetNumber", 24));
-			return Result.Success;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
+		public AssetBudgetNumber() : base("AssetManagement", "ASSETBUDGET", 24) { }
 	}
 
 	public interface IAssetUnitOfMeasure : IComponentCode, IReadOnlyComponent { }
 
 	[Serializable]
-	public class AssetUnitOfMeasure : ComponentCode, IAssetUnitOfMeasure
+	public class AssetUnitOfMeasure : SiblingCode, IAssetUnitOfMeasure
 	{
-		private static SchemaTable s_Schema;
-		private readonly SiblingCodeData m_Data = new SiblingCodeData();
-
-		public AssetUnitOfMeasure()
-		{
-			Init("COMPUNITMEASURE", "AssetUnitOfMeasure", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = m_Data;
-		}
-
-		public override bool IsEffective { get { return SiblingSchema.IsEffective(EffectiveDate, ExpireDate); } }
-		public override IComponentData UnderlyingDataStore { get { return m_Data; } }
-		public override object GetDataValue(string name) { if (CanAutoLoad(name)) LoadByKey(); return SiblingFields.Get(m_Data, name) ?? base.GetDataValue(name); }
-		public override Result SetDataValue(string name, object value) { return SiblingFields.Set(m_Data, name, value) ? Result.Success : base.SetDataValue(name, value); }
-
-		public static Result GetSchemaTable(out SchemaTable table)
-		{
-			table = s_Schema ?? (s_Schema = SiblingSchema.CodeTable("AssetManagement", "AssetManagement", "COMPUNITMEASURE", "AssetUnitOfMeasure", "Welririx.AssetManagement.AssetUnitOfMeasure", 10));
-			return Result.Success;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
+		public AssetUnitOfMeasure() : base("AssetManagement", "COMPUNITMEASURE", 10) { }
 	}
 
 	#endregion

@@ -54,6 +54,38 @@ namespace Welririx.Siblings
 		DateTime ComponentCode.IComponentCodeData.MODDTTM { get { return MODDTTM; } set { MODDTTM = value; } }
 	}
 
+	/// <summary>
+	/// A sibling code table (CODE, DESCRIPT, EFFDATE, EXPDATE) in its own table; its CommonID and moniker
+	/// come from the class.
+	/// </summary>
+	[Serializable]
+	public abstract class SiblingCode : ComponentCode
+	{
+		private static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, SchemaTable> s_Schemas = new System.Collections.Concurrent.ConcurrentDictionary<Type, SchemaTable>();
+		private readonly SiblingCodeData m_Data = new SiblingCodeData();
+		private readonly string m_Owner;
+		private readonly int m_CodeLength;
+
+		protected SiblingCode(string owner, string table, int codeLength)
+		{
+			m_Owner = owner;
+			m_CodeLength = codeLength;
+			Init(table, GetType().Name, "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = m_Data;
+		}
+
+		public override bool IsEffective { get { return SiblingSchema.IsEffective(EffectiveDate, ExpireDate); } }
+		public override IComponentData UnderlyingDataStore { get { return m_Data; } }
+		public override object GetDataValue(string name) { if (CanAutoLoad(name)) LoadByKey(); return SiblingFields.Get(m_Data, name) ?? base.GetDataValue(name); }
+		public override Result SetDataValue(string name, object value) { return SiblingFields.Set(m_Data, name, value) ? Result.Success : base.SetDataValue(name, value); }
+
+		protected override Result GetTheSchemaTable(out SchemaTable table)
+		{
+			table = s_Schemas.GetOrAdd(GetType(), t => SiblingSchema.CodeTable(m_Owner, m_Owner, m_sTableName, t.Name, t.FullName, m_CodeLength));
+			return Result.Success;
+		}
+	}
+
 	/// <summary>By-name access to the column fields of a data record.</summary>
 	public static class SiblingFields
 	{

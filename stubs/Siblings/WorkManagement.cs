@@ -204,27 +204,31 @@ namespace Welririx.WorkManagement
 		public decimal TOTALCOST;
 		public WorkOrderCostData() : base("COSTKEY", "HISTKEY", "TOTALCOST") { }
 
+		private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, SchemaTable> s_Schemas = new System.Collections.Concurrent.ConcurrentDictionary<string, SchemaTable>();
+
 		/// <summary>The schema of one kind of cost line: its own table in WorkManagement, keyed by COSTKEY.</summary>
 		internal static SchemaTable Schema(string table, string commonId)
 		{
-			return SiblingSchema.Table("WorkManagement", "WorkManagement", table, commonId, "Welririx.WorkManagement." + commonId, false)
+			return s_Schemas.GetOrAdd(table, t => SiblingSchema.Table("WorkManagement", "WorkManagement", t, commonId, "Welririx.WorkManagement." + commonId, false)
 				.Column("COSTKEY", "CostKey", "I", 0, true)
 				.Column("HISTKEY", "WorkOrder", "I", 0, false, "WorkManagement.HISTORY", "WorkManagement.WorkOrder", "HISTKEY")
-				.Column("TOTALCOST", "TotalCost", "C");
+				.Column("TOTALCOST", "TotalCost", "C"));
 		}
 	}
 
-	/// <summary>The base of the cost-line components; each kind has its own table.</summary>
+	/// <summary>The base of the cost-line components; each kind has its own table, named as its class in capitals (LaborCost: LABORCOST).</summary>
 	[Serializable]
 	public abstract class WorkOrderCost : Component, IWorkOrderCost
 	{
 		private readonly WorkOrderCostData m_Data = new WorkOrderCostData();
 
-		protected WorkOrderCost(string table)
+		protected WorkOrderCost()
 		{
-			m_sTableName = table;
-			KeyColumns.Add(new DBRef(table, "COSTKEY"));
+			m_sTableName = GetType().Name.ToUpperInvariant();
+			KeyColumns.Add(new DBRef(m_sTableName, "COSTKEY"));
 		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable table) { table = WorkOrderCostData.Schema(m_sTableName, GetType().Name); return Result.Success; }
 
 		public virtual int CostKey
 		{
@@ -249,18 +253,23 @@ namespace Welririx.WorkManagement
 		public override Result SetDataValue(string name, object value) { return SiblingFields.Set(m_Data, name, value) ? Result.Success : base.SetDataValue(name, value); }
 	}
 
-	/// <summary>The base of the cost-line collections: the lines of one work order (filter HISTKEY).</summary>
+	/// <summary>The base of the cost-line collections: the lines of one work order (filter HISTKEY); the child is the class named as the collection without "Collection".</summary>
 	[Serializable]
 	public abstract class WorkOrderCostCollection : ComponentCollection
 	{
 		private readonly WorkOrderCostData m_Filter = new WorkOrderCostData();
+		private readonly string m_Child;
 
-		protected WorkOrderCostCollection(string table)
+		protected WorkOrderCostCollection()
 		{
-			m_sTableName = table;
-			KeyColumns.Add(new DBRef(table, "COSTKEY"));
+			m_Child = GetType().Name.Substring(0, GetType().Name.Length - "Collection".Length);
+			m_sTableName = m_Child.ToUpperInvariant();
+			KeyColumns.Add(new DBRef(m_sTableName, "COSTKEY"));
 			ParentLinkages.Add(new DBParentLinkage("HISTKEY", "HISTKEY", "HISTORY"));
 		}
+
+		protected override string ChildMoniker { get { return "Welririx.WorkManagement." + m_Child; } }
+		protected override Result GetTheSchemaTable(out SchemaTable table) { table = WorkOrderCostData.Schema(m_sTableName, m_Child); return Result.Success; }
 
 		public virtual int WorkOrder
 		{
@@ -270,134 +279,22 @@ namespace Welririx.WorkManagement
 
 		public override IComponentData UnderlyingDataStore { get { return m_Filter; } }
 	}
-
-	[Serializable] public class LaborCost : WorkOrderCost, ILaborCost
-	{
-		private static SchemaTable s_Schema;
-		public LaborCost() : base("LABORCOST") { }
-		public static Result GetSchemaTable(out SchemaTable table) { table = s_Schema ?? (s_Schema = WorkOrderCostData.Schema("LABORCOST", "LaborCost")); return Result.Success; }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class LaborCostCollection : WorkOrderCostCollection, ILaborCostCollection
-	{
-		public LaborCostCollection() : base("LABORCOST") { }
-		protected override string ChildMoniker { get { return "Welririx.WorkManagement.LaborCost"; } }
-		public static Result GetSchemaTable(out SchemaTable table) { return LaborCost.GetSchemaTable(out table); }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return LaborCost.GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class ExtraItemCost : WorkOrderCost, IExtraItemCost
-	{
-		private static SchemaTable s_Schema;
-		public ExtraItemCost() : base("EXTRAITEMCOST") { }
-		public static Result GetSchemaTable(out SchemaTable table) { table = s_Schema ?? (s_Schema = WorkOrderCostData.Schema("EXTRAITEMCOST", "ExtraItemCost")); return Result.Success; }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class ExtraItemCostCollection : WorkOrderCostCollection, IExtraItemCostCollection
-	{
-		public ExtraItemCostCollection() : base("EXTRAITEMCOST") { }
-		protected override string ChildMoniker { get { return "Welririx.WorkManagement.ExtraItemCost"; } }
-		public static Result GetSchemaTable(out SchemaTable table) { return ExtraItemCost.GetSchemaTable(out table); }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return ExtraItemCost.GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class FleetEquipmentCost : WorkOrderCost, IFleetEquipmentCost
-	{
-		private static SchemaTable s_Schema;
-		public FleetEquipmentCost() : base("FLEETEQUIPMENTCOST") { }
-		public static Result GetSchemaTable(out SchemaTable table) { table = s_Schema ?? (s_Schema = WorkOrderCostData.Schema("FLEETEQUIPMENTCOST", "FleetEquipmentCost")); return Result.Success; }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class FleetEquipmentCostCollection : WorkOrderCostCollection, IFleetEquipmentCostCollection
-	{
-		public FleetEquipmentCostCollection() : base("FLEETEQUIPMENTCOST") { }
-		protected override string ChildMoniker { get { return "Welririx.WorkManagement.FleetEquipmentCost"; } }
-		public static Result GetSchemaTable(out SchemaTable table) { return FleetEquipmentCost.GetSchemaTable(out table); }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return FleetEquipmentCost.GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class MaterialCost : WorkOrderCost, IMaterialCost
-	{
-		private static SchemaTable s_Schema;
-		public MaterialCost() : base("MATERIALCOST") { }
-		public static Result GetSchemaTable(out SchemaTable table) { table = s_Schema ?? (s_Schema = WorkOrderCostData.Schema("MATERIALCOST", "MaterialCost")); return Result.Success; }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class MaterialCostCollection : WorkOrderCostCollection, IMaterialCostCollection
-	{
-		public MaterialCostCollection() : base("MATERIALCOST") { }
-		protected override string ChildMoniker { get { return "Welririx.WorkManagement.MaterialCost"; } }
-		public static Result GetSchemaTable(out SchemaTable table) { return MaterialCost.GetSchemaTable(out table); }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return MaterialCost.GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class PlantEquipmentCost : WorkOrderCost, IPlantEquipmentCost
-	{
-		private static SchemaTable s_Schema;
-		public PlantEquipmentCost() : base("PLANTEQUIPMENTCOST") { }
-		public static Result GetSchemaTable(out SchemaTable table) { table = s_Schema ?? (s_Schema = WorkOrderCostData.Schema("PLANTEQUIPMENTCOST", "PlantEquipmentCost")); return Result.Success; }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class PlantEquipmentCostCollection : WorkOrderCostCollection, IPlantEquipmentCostCollection
-	{
-		public PlantEquipmentCostCollection() : base("PLANTEQUIPMENTCOST") { }
-		protected override string ChildMoniker { get { return "Welririx.WorkManagement.PlantEquipmentCost"; } }
-		public static Result GetSchemaTable(out SchemaTable table) { return PlantEquipmentCost.GetSchemaTable(out table); }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return PlantEquipmentCost.GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class ToolCost : WorkOrderCost, IToolCost
-	{
-		private static SchemaTable s_Schema;
-		public ToolCost() : base("TOOLCOST") { }
-		public static Result GetSchemaTable(out SchemaTable table) { table = s_Schema ?? (s_Schema = WorkOrderCostData.Schema("TOOLCOST", "ToolCost")); return Result.Success; }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class ToolCostCollection : WorkOrderCostCollection, IToolCostCollection
-	{
-		public ToolCostCollection() : base("TOOLCOST") { }
-		protected override string ChildMoniker { get { return "Welririx.WorkManagement.ToolCost"; } }
-		public static Result GetSchemaTable(out SchemaTable table) { return ToolCost.GetSchemaTable(out table); }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return ToolCost.GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class VehicleCost : WorkOrderCost, IVehicleCost
-	{
-		private static SchemaTable s_Schema;
-		public VehicleCost() : base("VEHICLECOST") { }
-		public static Result GetSchemaTable(out SchemaTable table) { table = s_Schema ?? (s_Schema = WorkOrderCostData.Schema("VEHICLECOST", "VehicleCost")); return Result.Success; }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class VehicleCostCollection : WorkOrderCostCollection, IVehicleCostCollection
-	{
-		public VehicleCostCollection() : base("VEHICLECOST") { }
-		protected override string ChildMoniker { get { return "Welririx.WorkManagement.VehicleCost"; } }
-		public static Result GetSchemaTable(out SchemaTable table) { return VehicleCost.GetSchemaTable(out table); }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return VehicleCost.GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class ContractorCost : WorkOrderCost, IContractorCost
-	{
-		private static SchemaTable s_Schema;
-		public ContractorCost() : base("CONTRACTORCOST") { }
-		public static Result GetSchemaTable(out SchemaTable table) { table = s_Schema ?? (s_Schema = WorkOrderCostData.Schema("CONTRACTORCOST", "ContractorCost")); return Result.Success; }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return GetSchemaTable(out table); }
-	}
-
-	[Serializable] public class ContractorCostCollection : WorkOrderCostCollection, IContractorCostCollection
-	{
-		public ContractorCostCollection() : base("CONTRACTORCOST") { }
-		protected override string ChildMoniker { get { return "Welririx.WorkManagement.ContractorCost"; } }
-		public static Result GetSchemaTable(out SchemaTable table) { return ContractorCost.GetSchemaTable(out table); }
-		protected override Result GetTheSchemaTable(out SchemaTable table) { return ContractorCost.GetSchemaTable(out table); }
-	}
+	[Serializable] public class LaborCost : WorkOrderCost, ILaborCost { }
+	[Serializable] public class LaborCostCollection : WorkOrderCostCollection, ILaborCostCollection { }
+	[Serializable] public class ExtraItemCost : WorkOrderCost, IExtraItemCost { }
+	[Serializable] public class ExtraItemCostCollection : WorkOrderCostCollection, IExtraItemCostCollection { }
+	[Serializable] public class FleetEquipmentCost : WorkOrderCost, IFleetEquipmentCost { }
+	[Serializable] public class FleetEquipmentCostCollection : WorkOrderCostCollection, IFleetEquipmentCostCollection { }
+	[Serializable] public class MaterialCost : WorkOrderCost, IMaterialCost { }
+	[Serializable] public class MaterialCostCollection : WorkOrderCostCollection, IMaterialCostCollection { }
+	[Serializable] public class PlantEquipmentCost : WorkOrderCost, IPlantEquipmentCost { }
+	[Serializable] public class PlantEquipmentCostCollection : WorkOrderCostCollection, IPlantEquipmentCostCollection { }
+	[Serializable] public class ToolCost : WorkOrderCost, IToolCost { }
+	[Serializable] public class ToolCostCollection : WorkOrderCostCollection, IToolCostCollection { }
+	[Serializable] public class VehicleCost : WorkOrderCost, IVehicleCost { }
+	[Serializable] public class VehicleCostCollection : WorkOrderCostCollection, IVehicleCostCollection { }
+	[Serializable] public class ContractorCost : WorkOrderCost, IContractorCost { }
+	[Serializable] public class ContractorCostCollection : WorkOrderCostCollection, IContractorCostCollection { }
 
 	#endregion
 }
