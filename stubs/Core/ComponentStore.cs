@@ -223,6 +223,7 @@ namespace Welririx.Core
 			return LoadWhere(c, t, q.FromSql, q.WhereSql, q.Parameters);
 		}
 
+		/// <summary>Inserts the row; AddInternal has given it its key (AssignKey) before the required checks.</summary>
 		public static Result Insert(Component c)
 		{
 			SchemaTable t = TableOf(c);
@@ -230,9 +231,7 @@ namespace Welririx.Core
 			EnsureTable(p, t);
 			IComponentData data = c.UnderlyingDataStore;
 			Dictionary<string, FieldInfo> fields = Fields(data);
-			string key = KeyColumn(t);
 			SetAudit(c, fields, "ADDBY", "ADDDTTM");
-			AssignKey(c);
 			List<string> cols = new List<string>();
 			List<DBParameter> ps = new List<DBParameter>();
 			foreach (SchemaColumn col in t.Columns)

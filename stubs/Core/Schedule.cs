@@ -4,6 +4,7 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Siblings;
 
 namespace Welririx.Core.BatchProcessing
 {
@@ -20,80 +21,46 @@ namespace Welririx.Core.BatchProcessing
 		private readonly ScheduleData m_Data = new ScheduleData();
 		private static SchemaTable s_Table;
 
-		public Schedule() { m_sTableName = "SCHEDULE"; KeyColumns.Add(new DBRef(m_sTableName, "SCHEDULEKEY")); SetDefaultValues(); }
+		public Schedule() { m_sTableName = "SCHEDULE"; KeyColumns.Add(new DBRef(m_sTableName, "SCHEDULEKEY")); }
 		public Schedule(SerializationInfo info, StreamingContext context) : this() { }
 
 		public override IComponentData UnderlyingDataStore { get { return m_Data; } }
 
-		public int ScheduleKey { get { return m_Data.SCHEDULEKEY; } set { m_Data.SCHEDULEKEY = value; Set("SCHEDULEKEY", value); IsLoaded = false; } }
-		public string TaskType { get { Load("TASKTYPE"); return m_Data.TASKTYPE; } set { m_Data.TASKTYPE = value; Set("TASKTYPE", value); } }
-		public string Condition { get { Load("CONDITION"); return m_Data.CONDITION; } set { m_Data.CONDITION = value; Set("CONDITION", value); } }
-		public string RunNumber { get { Load("RUNNUMBER"); return m_Data.RUNNUMBER; } set { m_Data.RUNNUMBER = value; Set("RUNNUMBER", value); } }
-		public short ThreadCount { get { Load("THREADCOUNT"); return m_Data.THREADCOUNT; } set { m_Data.THREADCOUNT = value; Set("THREADCOUNT", value); } }
-		public int BatchSize { get { Load("BATCHSIZE"); return m_Data.BATCHSIZE; } set { m_Data.BATCHSIZE = value; Set("BATCHSIZE", value); } }
-
-		private void Load(string column) { if (CanAutoLoad(column)) LoadByKey(); }
-		private void Set(string column, object value) { m_Data.SetDirty(column); if (IsEmptyValue(value)) m_Data.SetNull(column); else m_Data.SetNotNull(column); }
-
-		public override object GetDataValue(string name)
+		public int ScheduleKey
 		{
-			switch (name.ToUpper())
-			{
-				case "SCHEDULEKEY": return m_Data.SCHEDULEKEY;
-				case "TASKTYPE": return TaskType;
-				case "CONDITION": return Condition;
-				case "RUNNUMBER": return RunNumber;
-				case "THREADCOUNT": return ThreadCount;
-				case "BATCHSIZE": return BatchSize;
-				default: return base.GetDataValue(name);
-			}
+			get { return m_Data.SCHEDULEKEY; }
+			set { if (m_Data.SCHEDULEKEY != value) IsLoaded = false; SiblingFields.Set(m_Data, "SCHEDULEKEY", value); }
 		}
+		public string TaskType { get { return (string)GetDataValue("TASKTYPE"); } set { SiblingFields.Set(m_Data, "TASKTYPE", value); } }
+		public string Condition { get { return (string)GetDataValue("CONDITION"); } set { SiblingFields.Set(m_Data, "CONDITION", value); } }
+		public string RunNumber { get { return (string)GetDataValue("RUNNUMBER"); } set { SiblingFields.Set(m_Data, "RUNNUMBER", value); } }
+		public short ThreadCount { get { return (short)GetDataValue("THREADCOUNT"); } set { SiblingFields.Set(m_Data, "THREADCOUNT", value); } }
+		public int BatchSize { get { return (int)GetDataValue("BATCHSIZE"); } set { SiblingFields.Set(m_Data, "BATCHSIZE", value); } }
 
-		public override Result SetDataValue(string name, object value)
-		{
-			if (name.ToUpper() == "SCHEDULEKEY") { ScheduleKey = Convert.ToInt32(value); return Result.Success; }
-			return base.SetDataValue(name, value);
-		}
-
-		public override void SetDefaultValues()
-		{
-			m_Data.SCHEDULEKEY = NullDefault.IntDefault;
-			m_Data.TASKTYPE = m_Data.CONDITION = m_Data.RUNNUMBER = NullDefault.StringDefault;
-			m_Data.THREADCOUNT = NullDefault.ShortDefault;
-			m_Data.BATCHSIZE = NullDefault.IntDefault;
-			base.SetDefaultValues();
-		}
+		public override object GetDataValue(string name) { if (CanAutoLoad(name)) LoadByKey(); return SiblingFields.Get(m_Data, name) ?? base.GetDataValue(name); }
+		public override Result SetDataValue(string name, object value) { return SiblingFields.Set(m_Data, name, value) ? Result.Success : base.SetDataValue(name, value); }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			if (s_Table == null)
-			{
-				SchemaTable t = new SchemaTable { Name = "SCHEDULE", Owner = "Core_BatchProcessing", CommonID = "Schedule", ProductFamily = "Core.BatchProcessing", Moniker = typeof(Schedule).FullName, HasNullRec = true };
-				t.Columns.Add("SCHEDULEKEY", new SchemaColumn { Name = "SCHEDULEKEY", CommonID = "ScheduleKey", DataType = "I", Key = "PRIMARY", ParentObject = t });
-				t.Columns.Add("TASKTYPE", new SchemaColumn { Name = "TASKTYPE", CommonID = "TaskType", DataType = "V", Length = 10, ParentObject = t });
-				t.Columns.Add("CONDITION", new SchemaColumn { Name = "CONDITION", CommonID = "Condition", DataType = "L", ParentObject = t });
-				t.Columns.Add("RUNNUMBER", new SchemaColumn { Name = "RUNNUMBER", CommonID = "RunNumber", DataType = "V", Length = 30, ParentObject = t });
-				t.Columns.Add("THREADCOUNT", new SchemaColumn { Name = "THREADCOUNT", CommonID = "ThreadCount", DataType = "S", ParentObject = t });
-				t.Columns.Add("BATCHSIZE", new SchemaColumn { Name = "BATCHSIZE", CommonID = "BatchSize", DataType = "I", ParentObject = t });
-				t.PrimaryKeyColl.Add("SCHEDULEKEY");
-				s_Table = t;
-			}
-			oTable = s_Table;
+			oTable = s_Table ?? (s_Table = SiblingSchema.Table("Core_BatchProcessing", "Core.BatchProcessing", "SCHEDULE", "Schedule", typeof(Schedule).FullName, true)
+				.Column("SCHEDULEKEY", "ScheduleKey", "I", 0, true)
+				.Column("TASKTYPE", "TaskType", "V", 10)
+				.Column("CONDITION", "Condition", "L")
+				.Column("RUNNUMBER", "RunNumber", "V", 30)
+				.Column("THREADCOUNT", "ThreadCount", "S")
+				.Column("BATCHSIZE", "BatchSize", "I"));
 			return Result.Success;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
 		[Serializable]
-		public class ScheduleData : ComponentData<ScheduleData>
+		public class ScheduleData : SiblingData<ScheduleData>
 		{
-			private static readonly string[] Names = { "SCHEDULEKEY", "TASKTYPE", "CONDITION", "RUNNUMBER", "THREADCOUNT", "BATCHSIZE" };
 			public int SCHEDULEKEY, BATCHSIZE;
-			public string TASKTYPE, CONDITION, RUNNUMBER;
+			public string TASKTYPE = NullDefault.StringDefault, CONDITION = NullDefault.StringDefault, RUNNUMBER = NullDefault.StringDefault;
 			public short THREADCOUNT;
-			public ScheduleData() : base(6) { }
-			public override int GetColumnIndex(string name) { return Array.IndexOf(Names, name.ToUpper()); }
-			protected override void Copy(ScheduleData from, ScheduleData to) { }
+			public ScheduleData() : base("SCHEDULEKEY", "TASKTYPE", "CONDITION", "RUNNUMBER", "THREADCOUNT", "BATCHSIZE") { }
 		}
 	}
 }
