@@ -1,6 +1,6 @@
 // The host's part, as the product's application server and scheduler do it: a user signs in, the screens
 // create a book, a group and valuations, and the scheduler runs a depreciation of the group.
-// Usage: dotnet run --project example -- THROUGH-DATE ASSET:ACQUIRED:COST:LIFE-YEARS:RESIDUAL:METHOD ...
+// Usage: dotnet run --project example -- THROUGH-DATE ASSET:ACQUIRED:COST:LIFE-YEARS:RESIDUAL:METHOD[:RATE-PERCENT] ...
 using System;
 using System.Globalization;
 using System.IO;
@@ -20,7 +20,7 @@ internal static class Program
 	{
 		if (args.Length < 2)
 		{
-			Console.Error.WriteLine("Usage: THROUGH-DATE ASSET:ACQUIRED:COST:LIFE-YEARS:RESIDUAL:METHOD ...  (METHOD: StraightLine or ReducingBalance)");
+			Console.Error.WriteLine("Usage: THROUGH-DATE ASSET:ACQUIRED:COST:LIFE-YEARS:RESIDUAL:METHOD[:RATE-PERCENT] ...  (METHOD: StraightLine or ReducingBalance, which takes the rate)");
 			return 2;
 		}
 		CultureInfo inv = CultureInfo.InvariantCulture;
@@ -73,6 +73,7 @@ internal static class Program
 			valuation.ExpectedLife = double.Parse(f[3], inv);
 			valuation.ResidualValue = decimal.Parse(f[4], inv);
 			valuation.DepreciationType = (DepreciationMethod)Enum.Parse(typeof(DepreciationMethod), f[5]);
+			if (f.Length > 6) valuation.DepreciationRate = double.Parse(f[6], inv);
 			valuation.Add().Assert();
 			group.AddValuationToGroup(valuation.ValuationKey).Assert();
 		}

@@ -179,8 +179,7 @@ namespace Welririx.AssetManagement.AssetValuation
             // if we're removing duplicates then hardcode some sorts otherwise we'll stuff it up
             if (RemoveDuplicateHistories)
             {
-                // This also limits the load to histories whose valuation date is null.
-                whereClause.Add(new IDOperativeByCommonID("AssetManagement.AssetValuation", "ValuationHistory.ValuationDate", ComparisonOperator.Is, "null"));
+                whereClause.Add(new IDOperativeByCommonID("AssetManagement.AssetValuation", "ValuationHistory.ValuationDate", ComparisonOperator.NotEqualTo, "null"));
                 orderByClause.Add(new IDOperativeByCommonID("AssetManagement.AssetValuation", "ValuationHistory.ValuationDate", OrderByDirection.Ascending));
                 orderByClause.Add(new IDOperativeByCommonID("AssetManagement.AssetValuation", "ValuationHistory.RecalculationNumber", OrderByDirection.Descending));
             }

@@ -393,13 +393,10 @@ namespace Welririx.AssetManagement.AssetValuation
                     // Recalculate the depreciations, only if the initial cost or asset valuation has changed
                     if (recalcDepr)
                     {
-                        // When the cost changed, the revalued amount is reset to the new cost
-                        // before recalculating, because the recalculation starts from
-                        // ACP.RevaluedAmount.
-                        if (initialCostDiff != 0)
-                        {
-                            oAV.RevaluedAmount = oAV.InitialCost;
-                        }
+                        // The revalued amount is reset to the cost before recalculating, because the
+                        // recalculation starts from ACP.RevaluedAmount and adds the rebuilt rows'
+                        // capital expense back.
+                        oAV.RevaluedAmount = oAV.InitialCost;
                         oResult = this.RecalculateDepreciation(oAV, performDepreciationForDisposal);
                     }
                     else if (performDepreciationForDisposal)

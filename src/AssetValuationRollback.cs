@@ -110,6 +110,7 @@ namespace Welririx.AssetManagement.AssetValuation
 							IAssetValuationGroup oAssetValuationGroup = oRun.AssValGrpKey;
 							IAssetValuationRunCollection oGroupRuns = (IAssetValuationRunCollection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetValuation.AssetValuationRunCollection", m_User);
 							oGroupRuns.AssValGrpKey = oRun.AssValGrpKey.AssetValuationGroupKey;
+							oGroupRuns.SetOrderBy("RevalDepreDate", OrderByDirection.DESC, "AssetValuationRunNumberKey", OrderByDirection.DESC);
 							oGroupRuns.Load();
 							if (oGroupRuns.Count > 0)
 								oAssetValuationGroup.LastAssetValuationRun = ((IAssetValuationRun)oGroupRuns[0]).AssetValuationRunNumberKey;

@@ -172,6 +172,22 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		}
 
 		[Fact]
+		public void WrittenDownValuesComeFromTheDatedHistoriesOfTheDepreciationRuns()
+		{
+			AssetValuationBook book = Db.Book();
+			AssetValuation v = Db.Valuation(book, D(2000, 1, 1), 12000);
+			AssetValuationGroup group = Db.Group(v);
+			// Straight line 1200 a year over 365.25 days: 31 days to 31 Jan 11898.15, 29 more to 29 Feb 11802.87, 31 more to 31 Mar 11701.02.
+			foreach (DateTime through in new[] { D(2000, 1, 31), D(2000, 2, 29), D(2000, 3, 31) })
+				Assert.True(Db.Depreciate(group, book.Code, through, out _).IsSuccess);
+
+			Assert.True(Run("1", new MovementDataConfig { ValuationNumber = v.ValuationKey }, out _, out _).IsSuccess);
+
+			AssetValuationMovement[] m = Movements(v);
+			Assert.Equal(new decimal[] { 12000, 11898.15m, 11898.15m, 11802.87m, 11802.87m, 11701.02m }, m.SelectMany(x => new[] { x.WrittenDownValuePeriodStart, x.WrittenDownValuePeriodEnd }));
+		}
+
+		[Fact]
 		public void DeletionRunRemovesTheSelectedMovementsFromTheDate()
 		{
 			AssetValuationBook book = Db.Book(), other = Db.Book();

@@ -124,6 +124,18 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		}
 
 		[Fact]
+		public void EditedAcquisitionDateCountsTheCapitalExpenseOnceInTheRevaluedAmount()
+		{
+			AssetValuation v = Depreciated(out _, a => Db.WorkOrder(a, new DateTime(1989, 1, 1), new DateTime(1989, 1, 1), "CAPITA", 1000m, 200m), End88, End90);
+			Assert.Equal(11200m, v.RevaluedAmount);
+			v.AcquisitionDate = new DateTime(1987, 7, 1);
+
+			Assert.True(v.CalculateDepreciationsAndUpdate().IsSuccess);
+
+			Assert.Equal(11200m, Db.Reload(v).RevaluedAmount);
+		}
+
+		[Fact]
 		public void DisposalSetFirstTimeDepreciatesToItOrToAnEarlierHeldForSaleDate()
 		{
 			AssetValuation v = Depreciated(out _, End90);

@@ -240,9 +240,21 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			AssetValuation back = Db.Reload(v);
 			Assert.Equal(new[] { 950.44m, 49.56m }, new[] { back.WrittenDownValue, back.AccumulatedDepreciation });
 			Assert.Equal(Jun94, back.ValuationDate);
-			Assert.Equal(first.AssetValuationRunNumberKey, Db.Reload(group).LastAssetValuationRun);
 			Assert.True(RollBack(first).IsSuccess);
 			Assert.Equal(1000m, Db.Reload(v).WrittenDownValue);
+		}
+
+		[Fact]
+		public void RolledBackRunLeavesTheGroupAtItsLatestRemainingRun()
+		{
+			AssetValuationBook book = Db.Book();
+			AssetValuationGroup group = Db.Group();
+			Valuation(group, book, 1000m);
+			IAssetValuationRun c1 = Depreciate(group, book, Jun94), c2 = Depreciate(group, book, Dec94), c3 = Depreciate(group, book, new DateTime(1995, 3, 31));
+
+			Assert.True(RollBack(c3).IsSuccess);
+
+			Assert.Equal(c2.AssetValuationRunNumberKey, Db.Reload(group).LastAssetValuationRun);
 		}
 
 		[Fact]
