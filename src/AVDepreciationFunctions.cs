@@ -644,8 +644,8 @@ namespace Welririx.AssetManagement.AssetValuation
 				result += oFYCol.GetFiscalYearOfYear(oAssetValuationCalculationParameters.PeriodStart.Year);
 			}
 			// If several fiscal years come back, the loop keeps the last one's start date. If none
-			// come back, nextFY stays at DateTime.MinValue, and the while loop below has to walk
-			// it forward year by year.
+			// come back, the boundary is 31 December, and the while loop below walks it forward
+			// year by year.
 			foreach (IFiscalYear oFY in oFYCol)
 			{
 				nextFY = oFY.StartDate.Date;
@@ -654,7 +654,7 @@ namespace Welririx.AssetManagement.AssetValuation
 			// The fiscal year start minus one day is treated as a fiscal year end. Each
 			// reducing-balance slice is cut at these boundaries so the rate compounds once per
 			// fiscal year.
-			nextFY = nextFY.Date.AddDays(-1);
+			nextFY = (nextFY == DateTime.MinValue) ? nextFY.AddYears(1).AddDays(-1) : nextFY.Date.AddDays(-1);
 			// Step forward a year at a time until the boundary falls after PeriodStart. Example: a
 			// boundary of 30 June with a period start of 15 March the next year moves on to 30
 			// June of that year.

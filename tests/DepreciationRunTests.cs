@@ -157,6 +157,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			IValuationDepreciation d = Assert.Single(Depreciations(v));
 			Assert.Equal(2103.59m, Math.Round(d.CalculatedDepreciationAmount, 2));
 			Assert.Equal(20, d.DepreciationRate);
+
+			// With no fiscal year for 1981 the slices are calendar years: 1981 (365 days) 1498.97 as above, base 6001.03;
+			// 1 Jan - 30 Jun 1982 (181 days): 6001.03 * 0.2 * 181/365.25 = 594.76; total 2093.73
+			AssetValuation early = Db.Valuation(book, D(1981, 1, 1), 8000m, 10, 500m, DepreciationMethod.ReducingBalance, rate: 10);
+			Assert.True(Db.Depreciate(Db.Group(early), book.Code, D(1982, 6, 30), out _, rate: 20).IsSuccess);
+			Assert.Equal(2093.73m, Db.Reload(early).AccumulatedDepreciation);
 		}
 
 		[Fact]
