@@ -25,7 +25,11 @@ namespace Welririx.AssetManagement.AssetValuation
       {
          get
          {
-            // Unlike CompositeID, this does not check for a null asset.
+            // Like CompositeID, this gives an empty string when there is no asset.
+            if (this.AssetValuation.Asset == null)
+            {
+               return "";
+            }
             return this.AssetValuation.Asset.UnitDesc;
          }
       }
