@@ -52,7 +52,7 @@ namespace Welririx.AssetManagement.AssetValuation
 
             if (result.IsSuccess)
             {
-               CommitTransaction("CreateBudgetNumbers");
+               result += CommitTransaction("CreateBudgetNumbers");
             }
             else
             {
@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.AssetValuation
 
             if (result.IsSuccess)
             {
-               CommitTransaction("ModifyBudgetNumbers");
+               result += CommitTransaction("ModifyBudgetNumbers");
             }
             else
             {
