@@ -191,9 +191,9 @@ namespace Welririx.AssetManagement.AssetValuation
             IRevaluationCollection oRevals = (IRevaluationCollection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetValuation.RevaluationCollection", m_User);
             oRevals.AutoPage = false;
             oRevals.MaxRecords = 0;
-            // This assignment replaces the depreciation delete result, so a failure there is not
-            // carried past this point.
-            oResult = oRevals.Load(null, oCollection);
+            // The load result is combined with the depreciation delete result, so a failure there
+            // is carried past this point.
+            oResult += oRevals.Load(null, oCollection);
             foreach (IRevaluation oReval in oRevals)
             {
                 oReval.JournalDate = NullDefault.DateTimeDefault;
@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement.AssetValuation
                             if (oAssValRun.AssValGrpKey.AssetValuationGroupKey == 1)
                             {
                                 //Restore Original History from when the Run was created
-                                oResult = RestoreFromHistory(oAssVal, oAssValRun, oAssValFunct);
+                                oResult += RestoreFromHistory(oAssVal, oAssValRun, oAssValFunct);
                             }
                             else  //Restore all assets in group
                             {
