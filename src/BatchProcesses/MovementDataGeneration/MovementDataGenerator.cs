@@ -112,9 +112,15 @@ namespace Welririx.AssetManagement.AssetValuation.BatchProcesses.MovementDataGen
             {
                 // Statistics are saved and shared paging state is reset even when generation
                 // throws, so the next run starts from record 1.
-                UpdateStatistics();
-                DefaultContext.User.BatchFlags = ComponentBatchFlags.None;
-                AssetValuationManager.Reset();
+                try
+                {
+                    UpdateStatistics();
+                }
+                finally
+                {
+                    DefaultContext.User.BatchFlags = ComponentBatchFlags.None;
+                    AssetValuationManager.Reset();
+                }
             }
 
             // Task errors are recorded instead of thrown while generation is running. They are
