@@ -321,8 +321,13 @@ namespace Welririx.AssetManagement.AssetValuation
                     {
                         if (GetNextAccountPeriod)
                         {
-                            // With GetNextAccountPeriod and fewer than two later starts there is
-                            // no next period, and the method returns null.
+                            // A date inside a period: the first later start is the next period.
+                            if (date.Date < oCurrentPeriods[0].StartDate.Date)
+                            {
+                                return oCurrentPeriods[0];
+                            }
+                            // A date on a period start with no later start has no next period,
+                            // and the method returns null.
                             if (oCurrentPeriods.Count > 1)
                             {
                                 return oCurrentPeriods[1];
