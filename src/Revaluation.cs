@@ -209,6 +209,11 @@ namespace Welririx.AssetManagement.AssetValuation
                                     }
 
                                 }
+                                else
+                                {
+                                    Ret = Result.Success;
+                                    continue;
+                                }
                             }
 
                             // A failed formula skips this item without stopping the loop. A failed
@@ -230,7 +235,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 }
 
 	                // Ret holds only the outcome of the last processed item. A formula failure on
-	                // an earlier item is overwritten by a later success.
+	                // any item only skips that item and does not fail the group.
 	                if (Ret.IsSuccess == true)
 	                {
 	                    AssetValuationFunctions assetValuationFunction = new AssetValuationFunctions(this.UserInfo);

@@ -30,6 +30,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			}
 		}
 
+		/// <summary>A formula whose handler throws.</summary>
+		public class BrokenFormula : ISpecificEventHandler
+		{
+			public Result Invoke(IAccessUser user, ref object result, object[] args) { throw new InvalidOperationException("formula broken"); }
+		}
+
 		private static readonly DateTime Jun94 = new DateTime(1994, 6, 30), Dec94 = new DateTime(1994, 12, 31);
 
 		static RevaluationRollbackTests() { Db.Calendar(1994, 1995, 1994, 1995); }
@@ -120,12 +126,12 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 		{
 			AssetValuationBook book = Db.Book();
 			AssetValuationGroup failing = Db.Group(), next = Db.Group();
-			// The formula fails on the failing group's one valuation and on the first of the next group's two.
-			AssetValuation free = Valuation(failing, book, 0m);
+			// The failing group's formula throws; the next group's formula fails on its first and last valuations.
+			Valuation(failing, book, 100m);
 			Valuation(next, book, 0m);
 			AssetValuation priced = Valuation(next, book, 200m);
+			Valuation(next, book, 0m);
 			IAssetValuationRun failingRun = Db.NewRun(failing, Jun94, AssValRunType.Revaluation), nextRun = Db.NewRun(next, Jun94, AssValRunType.Revaluation);
-			int formula = HandlerKey<HalfAgainFormula>();
 
 			TextWriter stderr = Console.Error;
 			StringWriter log = new StringWriter();
@@ -133,23 +139,22 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Result r;
 			try
 			{
-				r = Revalue(Revaluation(failingRun, failing, book, RevaluateMethod.RevaluationUsingReplacementCost, formula),
-					Revaluation(nextRun, next, book, RevaluateMethod.RevaluationUsingReplacementCost, formula));
+				r = Revalue(Revaluation(failingRun, failing, book, RevaluateMethod.RevaluationUsingReplacementCost, HandlerKey<BrokenFormula>()),
+					Revaluation(nextRun, next, book, RevaluateMethod.RevaluationUsingReplacementCost, HandlerKey<HalfAgainFormula>()));
 			}
 			finally { Console.SetError(stderr); }
 
 			Assert.False(r.IsSuccess);
-			Assert.Equal(77, r.Code);
-			Assert.Equal(" REVALUATION FOR " + failing.AssetValuationGroupID + " FAILED : no price for " + free.ValuationKey, r.Message);
-			Assert.Contains("no price for " + free.ValuationKey, log.ToString());
+			Assert.Equal(" REVALUATION FOR " + failing.AssetValuationGroupID + " FAILED : formula broken", r.Message);
+			Assert.Contains("formula broken", log.ToString());
 			IAssetValuationRun failed = Db.Reload(failingRun);
 			Assert.Equal(AssetValuationRunStatus.Complete, failed.StatusComplete);
 			Assert.Equal(0, failed.Revaluations.Count);
 			Assert.Equal(DateTime.MinValue, failed.InitialBatchDTTM);
-			// A failed formula on an item that is not the last only skips that item.
+			// A failed formula only skips its item, the last one too.
 			IAssetValuationRun done = Db.Reload(nextRun);
 			Assert.Equal(AssetValuationRunStatus.OK, done.StatusComplete);
-			Assert.Equal(new[] { 2, 1 }, new[] { done.NumVal, done.NumReval });
+			Assert.Equal(new[] { 3, 1 }, new[] { done.NumVal, done.NumReval });
 			IRevaluation reval = done.Revaluations.Cast<IRevaluation>().Single();
 			// 1.5 x 200 as replacement cost; the market value stays 0
 			Assert.Equal(new[] { 300m, 0m }, new[] { reval.ReplacementCost, reval.MarketValue });
