@@ -168,12 +168,11 @@ namespace Welririx.AssetManagement.AssetValuation
                     periodWOs = allWOs.OfType<IWorkOrder>().Where(workOrder => workOrder.CompletedDateTime < endDate.AddDays(1) && workOrder.IsCompleted && workOrder.AssetValuationType == "CAPITA").ToList();
                 }
 
-                // The start bound always tests CompletedDateTime, even when UseEffectiveDates
-                // chose InitiatedDateTime for the end bound, whereas the database branch applies
-                // the start bound to the same field as the end bound.
+                // The start bound tests the same field as the end bound, as the database branch
+                // does.
                 if(startDate > DateTime.MinValue)
                 {
-                    periodWOs = periodWOs.OfType<IWorkOrder>().Where(workOrder => workOrder.CompletedDateTime >= startDate).ToList(); 
+                    periodWOs = periodWOs.OfType<IWorkOrder>().Where(workOrder => (UseEffectiveDates ? workOrder.InitiatedDateTime : workOrder.CompletedDateTime) >= startDate).ToList(); 
                 }
 
                 // Only orders with at least one nonzero cost line are appended. colWorkOrders is
@@ -258,7 +257,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 if(UseEffectiveDates)
                 {
                     // The end bound is exclusive at midnight after endDate, which includes all of
-                    // endDate. The start bound below always tests CompletedDateTime.
+                    // endDate. The start bound below tests the same field.
                     periodWOs = allWOs.OfType<IWorkOrder>().Where(workOrder => workOrder.InitiatedDateTime < endDate.AddDays(1) && workOrder.IsCompleted && workOrder.AssetValuationType == "EXPENS").ToList();
                 }
                 else
@@ -268,7 +267,7 @@ namespace Welririx.AssetManagement.AssetValuation
 
                 if(startDate > DateTime.MinValue)
                 {
-                    periodWOs = periodWOs.OfType<IWorkOrder>().Where(workOrder => workOrder.CompletedDateTime >= startDate).ToList();
+                    periodWOs = periodWOs.OfType<IWorkOrder>().Where(workOrder => (UseEffectiveDates ? workOrder.InitiatedDateTime : workOrder.CompletedDateTime) >= startDate).ToList();
                 }
 
                 // Every matching order is summed, including ones whose cost total is 0, which add
@@ -284,10 +283,10 @@ namespace Welririx.AssetManagement.AssetValuation
                 DBOperativeCollection whereValues = new DBOperativeCollection();
 
                 whereValues.Add(new IDOperativeByCommonID("WorkManagement", "WorkOrder.Asset.AssetKey", Welririx.Core.Data.ComparisonOperator.Equal, oAssVal.Asset.AssetKey));
-                // This branch bounds on EffectiveDate, not InitiatedDateTime, using
-                // LessThanOrEqual endDate. A time later than midnight on endDate is therefore
-                // excluded here, unlike the in-memory branch.
-                whereValues.Add(new IDOperativeByCommonID("WorkManagement", "WorkOrder." + (UseEffectiveDates ? "EffectiveDate" : "CompletedDateTime"), Welririx.Core.Data.ComparisonOperator.LessThanOrEqual, endDate));
+                // This branch bounds on EffectiveDate, not InitiatedDateTime. The end bound is
+                // exclusive at midnight after endDate, so all of endDate is included, as in the
+                // in-memory branch.
+                whereValues.Add(new IDOperativeByCommonID("WorkManagement", "WorkOrder." + (UseEffectiveDates ? "EffectiveDate" : "CompletedDateTime"), Welririx.Core.Data.ComparisonOperator.LessThan, endDate.AddDays(1)));
 
                 if(startDate > DateTime.MinValue)
                 {
