@@ -8,7 +8,7 @@ using Xunit;
 namespace Welririx.AssetManagement.AssetValuation.Tests
 {
 	/// <summary>
-	/// Jobs 4, 11 and 17: the scheduled depreciation run (batch ValuationDepreciation), the period and through-date
+	/// The scheduled depreciation run (batch ValuationDepreciation), the period and through-date
 	/// checks and the look-ups the run uses. Dates 1981-1986 only. Calendar: monthly periods Jan 1981 - Dec 1986
 	/// plus a year-end adjustment period starting 30 Jun 1986; fiscal years July-June, Jul 1982 - Jun 1985 only.
 	/// </summary>

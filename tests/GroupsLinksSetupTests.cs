@@ -39,7 +39,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			return string.Join(" ", s.Values);
 		}
 
-		#region Job 9: valuation groups
+		#region Valuation groups
 
 		[Fact]
 		public void ValuationsAreGroupedReportedAndRemoved()
@@ -115,7 +115,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		#endregion
 
-		#region Job 12: pre-check counts
+		#region Pre-check counts
 
 		private static void Exec(string sql, params object[] values)
 		{
@@ -182,7 +182,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		#endregion
 
-		#region Job 13: valuation links
+		#region Valuation links
 
 		private static AssetValuationLink NewLink(int from, int to, DateTime fromDate, DateTime toDate)
 		{
@@ -265,7 +265,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		#endregion
 
-		#region Job 14: journal budget-number setup
+		#region Journal budget-number setup
 
 		private static Welririx.Core.EventHandler NewFormula()
 		{

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.AssetValuation.Tests
 {
-	/// <summary>Jobs 7 and 8: the scheduler runs MovementDataRun with task type "1" (generate) or "2" (delete). Years 1999-2004.</summary>
+	/// <summary>Movement data: the scheduler runs MovementDataRun with task type "1" (generate) or "2" (delete). Years 1999-2004.</summary>
 	public class MovementDataTests
 	{
 		/// <summary>Monthly accounting periods 1999-2004 and the user's employee row.</summary>

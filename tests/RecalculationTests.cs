@@ -7,7 +7,7 @@ using Xunit;
 namespace Welririx.AssetManagement.AssetValuation.Tests
 {
 	/// <summary>
-	/// Job 3: the valuation viewer saves an edited valuation with CalculateDepreciationsAndUpdate, after
+	/// The valuation viewer saves an edited valuation with CalculateDepreciationsAndUpdate, after
 	/// scheduled depreciation runs. Dates 1987-1992 only. Straight line, cost 10000, residual 1000, life 10,
 	/// acquired 1987-01-01; a year is 365.25 days, so 1987-01-01..1990-12-31 (1461 days) is exactly 4 years.
 	/// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace Welririx.AssetManagement.AssetValuation.Tests
 {
 	/// <summary>
-	/// Jobs 5, 6 and 10: the revaluation run, rolling back a depreciation or revaluation run, and the
+	/// The revaluation run, rolling back a depreciation or revaluation run, and the
 	/// valuation history look-ups and restore. Dates in 1993-1998 only.
 	/// </summary>
 	public class RevaluationRollbackTests
@@ -50,7 +50,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			return v;
 		}
 
-		/// <summary>The scheduled depreciation of the group's book (job 4).</summary>
+		/// <summary>The scheduled depreciation of the group's book.</summary>
 		private static IAssetValuationRun Depreciate(AssetValuationGroup group, AssetValuationBook book, DateTime through)
 		{
 			Db.Depreciate(group, book.Code, through, out IAssetValuationRun run).Assert();
@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		#endregion
 
-		#region Job 5: revaluation run
+		#region Revaluation run
 
 		[Fact]
 		public void RevaluationRunRevaluesTheSelectedBooksThroughTheFormulaHandler()
@@ -163,7 +163,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		#endregion
 
-		#region Job 6: rolling back a run
+		#region Rolling back a run
 
 		[Fact]
 		public void DepreciationRunIsRolledBackInBatches()
@@ -339,7 +339,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		#endregion
 
-		#region Job 10: valuation history
+		#region Valuation history
 
 		[Fact]
 		public void HistoryLookUpsFindTheSnapshotsOfAValuation()

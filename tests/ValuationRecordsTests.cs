@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.AssetValuation.Tests
 {
-	/// <summary>Job 16: the valuation records (journals, journal details, revenue history, valuation revenue, runs) saved through their components.</summary>
+	/// <summary>The valuation records (journals, journal details, revenue history, valuation revenue, runs) saved through their components.</summary>
 	public class ValuationRecordsTests
 	{
 		private static readonly DateTime On = new DateTime(2013, 6, 30);

@@ -5,12 +5,12 @@ using Xunit;
 
 namespace Welririx.AssetManagement.AssetValuation.Tests
 {
-	/// <summary>Jobs 1 and 2: saving a valuation (Add/Update/Delete) and validating one before save.</summary>
+	/// <summary>Saving a valuation (Add/Update/Delete) and validating one before save.</summary>
 	public class ValuationSaveTests
 	{
 		private static readonly DateTime Acquired = new DateTime(2024, 1, 1);
 
-		#region Job 1: save a valuation
+		#region Save a valuation
 
 		[Fact]
 		public void ValuationIsAddedWithDefaultsHistoryAndJournalThenUpdatedAndDeleted()
@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 
 		#endregion
 
-		#region Job 2: validate a valuation
+		#region Validate a valuation
 
 		[Fact]
 		public void ValidNewValuationPassesAndStartsItsRevaluedAmountAtCost()
