@@ -427,8 +427,7 @@ namespace Welririx.AssetManagement.AssetValuation
 
 				// A snapshot of the parameters after each transaction is added to oAVCPC, so
 				// callers can see the state at every step.
-				AssetValuationCalculationParameters newAssValPeriod = new AssetValuationCalculationParameters();
-				newAssValPeriod = (AssetValuationCalculationParameters)oAssetValuationCalculationParameters.Clone();
+				AssetValuationCalculationParameters newAssValPeriod = (AssetValuationCalculationParameters)oAssetValuationCalculationParameters.Clone();
 				oAVCPC.Add(newAssValPeriod);
 
 			}
@@ -504,7 +503,7 @@ namespace Welririx.AssetManagement.AssetValuation
 			// The period is inclusive of both ends. Example: 1 July to 30 June is 365 days, which
 			// gives 365 / DaysInAYear years.
 			TimeSpan oElapsedDepreciationPeriod = periodEnd.AddDays(1) - oAssetValuationCalculationParameters.PeriodStart;
-			decimal elapsedDepreciationPeriodInYears = (decimal)oElapsedDepreciationPeriod.Days / ValuationDepreciation.DaysInAYear;
+			decimal elapsedDepreciationPeriodInYears = oElapsedDepreciationPeriod.Days / ValuationDepreciation.DaysInAYear;
 
 			decimal WrittenDownValue = oAssetValuationCalculationParameters.WrittenDownValue + oAssetValuationCalculationParameters.CapitalExpense;
 			decimal ResidualLife = oAssetValuationCalculationParameters.ResidualLife;
@@ -552,7 +551,7 @@ namespace Welririx.AssetManagement.AssetValuation
 			oValDepr.ResidualLife = (double)ResidualLife;
 			// The switch uses the parameters' DepreciationType, which may be NA even when the
 			// record's type came from the valuation. In that case the default branch applies.
-			switch ((DepreciationMethod)oAssetValuationCalculationParameters.DepreciationType)
+			switch (oAssetValuationCalculationParameters.DepreciationType)
 			{
 				case DepreciationMethod.StraightLineCostValue:
 				case DepreciationMethod.StraightLineSumDigits:
@@ -672,7 +671,7 @@ namespace Welririx.AssetManagement.AssetValuation
 			while (oAssetValuationCalculationParameters.CalculatedThroughDate > nextFY)
 			{
 				oPeriod = nextFY.Date.AddDays(1) - nextFYStartDate;
-				periodDepr = (decimal)oPeriod.Days / ValuationDepreciation.DaysInAYear;
+				periodDepr = oPeriod.Days / ValuationDepreciation.DaysInAYear;
 				deprForYear = newWrittenDownValue * (DepreciationRate / 100) * periodDepr;
 				deprForYear = Math.Round(deprForYear, 2);
 				newWrittenDownValue -= deprForYear;
@@ -688,7 +687,7 @@ namespace Welririx.AssetManagement.AssetValuation
 			// CalculatedThroughDate inclusive. It is not rounded here; CreateDepreciation rounds
 			// only the written down value and the accumulated depreciation.
 			oPeriod = oAssetValuationCalculationParameters.CalculatedThroughDate.Date.AddDays(1) - nextFYStartDate;
-			periodDepr = (decimal)oPeriod.Days / ValuationDepreciation.DaysInAYear;
+			periodDepr = oPeriod.Days / ValuationDepreciation.DaysInAYear;
 			deprForYear = newWrittenDownValue * (DepreciationRate / 100) * periodDepr;
 			newWrittenDownValue -= deprForYear;
 			depreciationAmt += deprForYear;

@@ -46,7 +46,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					// the period end is not counted.
 					if(oReval.ValuatedDateTime < periodEnd)
 					{
-						switch((RevaluateMethod)oReval.RevaluationMethod)
+						switch(oReval.RevaluationMethod)
 						{
 							// A net revaluation carries market value as the new cost; every other
 							// method uses replacement cost.
@@ -228,7 +228,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					// period, only the last one in list order sets the result.
 					if(oReval.ValuatedDateTime >= periodStart && oReval.ValuatedDateTime <= periodEnd)
 					{
-						switch((RevaluateMethod)oReval.RevaluationMethod)
+						switch(oReval.RevaluationMethod)
 						{
 							case RevaluateMethod.NetRevaluation :
 								// A net revaluation adds back the depreciation written back, e.g.

@@ -508,7 +508,7 @@ namespace Welririx.AssetManagement.AssetValuation
                         ACP.RecalculationNumber = recalcNumCnt; //recalcNumCnt=2 if we're recalculating the second of two valuation items on the same date
 
                         ACP.ADBC.CalculatedThroughDate = depreciation.CalculatedThroughDate;
-                        ACP.ADBC.DepreciationRate = (double)depreciation.DepreciationRate;
+                        ACP.ADBC.DepreciationRate = depreciation.DepreciationRate;
 
                         ACP.CalculatedThroughDate = depreciation.CalculatedThroughDate;
                         ACP.DepreciationRate = (decimal)depreciation.DepreciationRate;

@@ -211,10 +211,7 @@ namespace Welririx.AssetManagement.AssetValuation
 
             try
             {
-                MovementDataConfig movementCondition = new MovementDataConfig();
-                // The new config built on the previous line is always replaced by the task's own
-                // condition.
-                movementCondition = batchTask.Schedule.Task.GetCondition<MovementDataConfig>();
+                MovementDataConfig movementCondition = batchTask.Schedule.Task.GetCondition<MovementDataConfig>();
                 _threads = batchTask.Schedule.Task.GetThreadCount();
                 _batchSize = batchTask.Schedule.Task.GetBatchSize();
                 // This saves the run row through Add, so MovementDataRunKey is set before
@@ -287,10 +284,9 @@ namespace Welririx.AssetManagement.AssetValuation
 
             try
             {
-                MovementDataConfig movementCondition = new MovementDataConfig();
                 // No thread count or batch size is read here, so BatchSize stored on a deletion
                 // run keeps the field default of 1000.
-                movementCondition = batchTask.Schedule.Task.GetCondition<MovementDataConfig>();
+                MovementDataConfig movementCondition = batchTask.Schedule.Task.GetCondition<MovementDataConfig>();
 
                 result += SetMovementRunCondition(movementCondition, batchTask.User, batchTask.Schedule.ScheduleKey);
                 if (result.IsSuccess)

@@ -185,7 +185,6 @@ namespace Welririx.AssetManagement.AssetValuation
                             // other method it is discarded.
                             if (ARBC.Formula.Length > 0)
                             {
-                                Ret = Result.Success;
                                 object result = null;
                                 Ret = ServerApplication.InvokeSpecificEvent(
                                     ARBC.FormulaHandlerKey,

@@ -103,7 +103,7 @@ namespace Welririx.AssetManagement.AssetValuation
     /// </summary>
     public Result RunValuation(AssetDepreciationBatchConfig ADBC)
     {
-      Result res = Result.Success;;
+      Result res = Result.Success;
 
       // Set batch flags when batch is run, as component is loaded.
       UserInfo.BatchFlags = ComponentBatchFlags.NoUserWarnings |
@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement.AssetValuation
     /// <summary>
     /// Average year length including leap years, so 730.5 days correspond to 2 years.
     /// </summary>
-    public static decimal DaysInAYear = (decimal)365.25;
+    public static decimal DaysInAYear = 365.25m;
 
     public Result TimeExpired(IWelririxBatchTask oTaskRun)
     {
