@@ -1027,7 +1027,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 catch (System.Exception e)
                 {
                     oResult += RollBackTransaction("A_1117_2827");
-                    oResult += new Result(2031, ResultSeverity.Severe, e);
+                    oResult += new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.Severe, e);
                 }
             }
             return oResult;
@@ -1085,7 +1085,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 catch (System.Exception e)
                 {
                     oResult += RollBackTransaction("U_1117_2827");
-                    oResult += new Result(2032, ResultSeverity.Severe, e);
+                    oResult += new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.Severe, e);
                 }
             }
             return oResult;
@@ -1119,7 +1119,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 catch (System.Exception e)
                 {
                     oResult += RollBackTransaction("D_1117_2827");
-                    oResult += new Result(2033, ResultSeverity.Severe, e);
+                    oResult += new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.Severe, e);
                 }
             }
             return oResult;

@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					// An exception rolls back first and then adds error 2031 with the exception,
 					// so the caller sees both outcomes.
 					result += RollBackTransaction("A_1117_1447");
-					result += new Result(2031, ResultSeverity.ctlError, ex);
+					result += new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.ctlError, ex);
 				}
 			}
 
@@ -100,7 +100,7 @@ namespace Welririx.AssetManagement.AssetValuation
 				{
 					result += RollBackTransaction("U_1117_1447");
 					// Error 2032 marks an exception raised during an update.
-					result += new Result(2032, ResultSeverity.ctlError, ex);
+					result += new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.ctlError, ex);
 				}
 			}
 
@@ -130,7 +130,7 @@ namespace Welririx.AssetManagement.AssetValuation
 				catch(Exception ex)
 				{
 					result += RollBackTransaction("D_1117_1447");
-					result += new Result(2033, ResultSeverity.ctlError, ex);
+					result += new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.ctlError, ex);
 				}
 			}
 

@@ -58,7 +58,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					// If a rollback fails, its result is added to the error rather than replacing
 					// it, so the caller sees both.
 					oResult += this.RollBackTransaction("A_1117_6611");
-					oResult += new Result(2031, ResultSeverity.Severe, ex);
+					oResult += new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.Severe, ex);
 				}
 			}
 			return oResult;
@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.AssetValuation
 				catch ( Exception ex )
 				{
 					oResult += this.RollBackTransaction("U_1117_6611");
-					oResult += new Result(2032, ResultSeverity.Severe, ex);
+					oResult += new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.Severe, ex);
 				}
 			}
 			return oResult;
@@ -107,7 +107,7 @@ namespace Welririx.AssetManagement.AssetValuation
 				catch ( Exception ex )
 				{
 					oResult += this.RollBackTransaction("D_1117_6611");
-					oResult += new Result(2033, ResultSeverity.Severe, ex);
+					oResult += new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.Severe, ex);
 				}
 			}
 			return oResult;

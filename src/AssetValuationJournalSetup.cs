@@ -147,7 +147,7 @@ namespace Welririx.AssetManagement.AssetValuation
             catch (Exception e)
             {
                result += base.RollBackTransaction("A_1117_6894");
-               result += new Result(2031, ResultSeverity.Error, e);
+               result += new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.Error, e);
             }
          }
          return result;
@@ -175,7 +175,7 @@ namespace Welririx.AssetManagement.AssetValuation
             catch (Exception e)
             {
                result += base.RollBackTransaction("U_1117_6894");
-               result += new Result(2032, ResultSeverity.Error, e);
+               result += new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.Error, e);
             }
          }
          return result;
@@ -203,7 +203,7 @@ namespace Welririx.AssetManagement.AssetValuation
             catch (Exception e)
             {
                result += base.RollBackTransaction("D_1117_6894");
-               result += new Result(2033, ResultSeverity.Error, e);
+               result += new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.Error, e);
             }
          }
          return result;

@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement.AssetValuation
                     result += this.RollBackTransaction("A_1117_6868");
                     // Rolls back before recording error 2031, so the data store is left unchanged
                     // even when AddInternal throws.
-                    result += new Result(2031, ResultSeverity.Error, ex);
+                    result += new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.Error, ex);
                 }
             }
             return result;
@@ -322,7 +322,7 @@ namespace Welririx.AssetManagement.AssetValuation
                     result += this.RollBackTransaction("U_1117_6868");
                     // Error 2032 marks an update that threw. The rollback has already been
                     // attempted.
-                    result += new Result(2032, ResultSeverity.Error, ex);
+                    result += new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.Error, ex);
                 }
             }
             return result;
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement.AssetValuation
                     result += this.RollBackTransaction("D_1117_6868");
                     // Error 2033 marks a delete that threw. The rollback has already been
                     // attempted.
-                    result += new Result(2033, ResultSeverity.Error, ex);
+                    result += new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.Error, ex);
                 }
             }
             return result;

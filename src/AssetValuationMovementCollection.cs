@@ -217,7 +217,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					}
 					else 
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ));
+						result = new Result(Messages.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ));
 					}
 					break;
 				case "ASSVALKEY":
@@ -246,7 +246,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					}
 					else 
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ));
+						result = new Result(Messages.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)} ));
 					}
 					break;
 				default:

@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement.AssetValuation
                     // An exception is turned into a Retry result with code 2031 after rolling
                     // back, so Add never throws past this point.
                     ret = ret.Add(RollBackTransaction(AddSavePoint));
-                    ret = ret.Add(new Result(2031, ResultSeverity.Retry, ex));
+                    ret = ret.Add(new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.Retry, ex));
                 }
             }
 
@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 catch (Exception ex)
                 {
                     ret = ret.Add(RollBackTransaction(DeleteSavePoint));
-                    ret = ret.Add(new Result(2033, ResultSeverity.Retry, ex));
+                    ret = ret.Add(new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.Retry, ex));
                 }
             }
 
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 catch (Exception ex)
                 {
                     ret = ret.Add(RollBackTransaction(UpdateSavePoint));
-                    ret = ret.Add(new Result(2032, ResultSeverity.Retry, ex));
+                    ret = ret.Add(new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.Retry, ex));
                 }
             }
 

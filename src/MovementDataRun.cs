@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement.AssetValuation
                     // An exception is reported as error 2031 after the rollback, so a rollback
                     // failure shows up alongside the exception.
                     result = result.Add(RollBackTransaction(AddSavePoint));
-                    result = result.Add(new Result(2031, ResultSeverity.Error, addException));
+                    result = result.Add(new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.Error, addException));
                 }
             }
 
@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 {
                     result = result.Add(RollBackTransaction(DeleteSavePoint));
                     // Delete reports exceptions as 2033, while Add uses 2031 and Update uses 2032.
-                    result = result.Add(new Result(2033, ResultSeverity.Error, deleteException));
+                    result = result.Add(new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.Error, deleteException));
                 }
             }
 
@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 catch (Exception updateException)
                 {
                     result = result.Add(RollBackTransaction(UpdateSavePoint));
-                    result = result.Add(new Result(2032, ResultSeverity.Error, updateException));
+                    result = result.Add(new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.Error, updateException));
                 }
             }
 

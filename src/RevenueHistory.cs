@@ -62,7 +62,7 @@ namespace Welririx.AssetManagement.AssetValuation
                     // An exception can leave the transaction open, so it is rolled back before
                     // code 2031 is added with the exception attached.
                     myResult += RollBackTransaction("A_1117_2832");
-                    myResult += new Result(2031, ResultSeverity.Error, ex);
+                    myResult += new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.Error, ex);
                 }
             }
             return myResult;
@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 {
                     // Rolls back after an exception; code 2032 marks an update failure.
                     myResult += RollBackTransaction("U_1117_2832");
-                    myResult += new Result(2032, ResultSeverity.Error, ex);
+                    myResult += new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.Error, ex);
                 }
             }
             return myResult;
@@ -130,7 +130,7 @@ namespace Welririx.AssetManagement.AssetValuation
                 {
                     // Rolls back after an exception; code 2033 marks a delete failure.
                     myResult += RollBackTransaction("D_1117_2832");
-                    myResult += new Result(2033, ResultSeverity.Error, ex);
+                    myResult += new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.Error, ex);
                 }
             }
             return myResult;

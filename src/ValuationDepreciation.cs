@@ -330,7 +330,7 @@ namespace Welririx.AssetManagement.AssetValuation
         catch (System.Exception e)
         {
           ret += RollBackTransaction("A_1117_2830");
-          ret += new Result(2031, ResultSeverity.Error, e);
+          ret += new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.Error, e);
         }
       }
       return ret;
@@ -354,7 +354,7 @@ namespace Welririx.AssetManagement.AssetValuation
         catch (System.Exception e)
         {
           ret += RollBackTransaction("U_1117_2830");
-          ret += new Result(2032, ResultSeverity.Error, e);
+          ret += new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.Error, e);
         }
       }
       return ret;
@@ -378,7 +378,7 @@ namespace Welririx.AssetManagement.AssetValuation
         catch (System.Exception e)
         {
           ret += RollBackTransaction("D_1117_2830");
-          ret += new Result(2033, ResultSeverity.Error, e);
+          ret += new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.Error, e);
         }
       }
       return ret;

@@ -60,7 +60,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					result += RollBackTransaction("A_1117_2831");
 					// Code 2031 marks an exception during Add. Update uses 2032 and Delete uses
 					// 2033, so logs show which operation threw.
-					result += new Result(2031, Result.SEVERITY_PROD_CRITICAL, e);
+					result += new Result(Messages.COMPONENT_ADDFAILED, Result.SEVERITY_PROD_CRITICAL, e);
 				}
 			}
 			
@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement.AssetValuation
 				catch(System.Exception e)
 				{	
 					result += RollBackTransaction("U_1117_2831");
-					result += new Result(2032, Result.SEVERITY_PROD_CRITICAL, e);
+					result += new Result(Messages.COMPONENT_UPDATEFAILED, Result.SEVERITY_PROD_CRITICAL, e);
 				}
 			}
 			
@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement.AssetValuation
 				catch(System.Exception e)
 				{
 					result += RollBackTransaction("D_1117_2831");
-					result += new Result(2033, Result.SEVERITY_PROD_CRITICAL, e);
+					result += new Result(Messages.COMPONENT_DELETEFAILED, Result.SEVERITY_PROD_CRITICAL, e);
 				}
 			}
 			
