@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					// An exception is turned into an error result after rolling back, so callers
 					// always get a Result rather than an exception.
 					lmResultRet = lmResultRet.Add(RollBackTransaction(AddSavePoint));
-					lmResultRet = lmResultRet.Add(new Result(02031, ResultSeverity.Error, exc));
+					lmResultRet = lmResultRet.Add(new Result(Messages.COMPONENT_ADDFAILED, ResultSeverity.Error, exc));
 				}
 			}
 			return lmResultRet;
@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement.AssetValuation
 					// The rollback is recorded before the exception result, so both outcomes
 					// appear in the returned result.
 					lmResultRet = lmResultRet.Add(RollBackTransaction(DeleteSavePoint));
-					lmResultRet = lmResultRet.Add(new Result(02033, ResultSeverity.Error, exc));
+					lmResultRet = lmResultRet.Add(new Result(Messages.COMPONENT_DELETEFAILED, ResultSeverity.Error, exc));
 				}
 			}
 			return lmResultRet;
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.AssetValuation
 				catch (Exception exc)
 				{
 					lmResultRet = lmResultRet.Add(RollBackTransaction(UpdateSavePoint));
-					lmResultRet = lmResultRet.Add(new Result(02032, ResultSeverity.Error, exc));
+					lmResultRet = lmResultRet.Add(new Result(Messages.COMPONENT_UPDATEFAILED, ResultSeverity.Error, exc));
 				}
 			}
 			return lmResultRet;
