@@ -214,9 +214,9 @@ namespace Welririx.AssetManagement.AssetValuation
 
 			if(oResult.IsSuccess)
 			{
-                            foreach (IAssetValuationJournal oAssVlaJour in oAssValJourCol)
+                            foreach (IAssetValuationJournal oAssValJour in oAssValJourCol)
                             {
-                                oResult += oAssVlaJour.Delete();
+                                oResult += oAssValJour.Delete();
                                 if (!oResult.IsSuccess)
                                     break;
                             }
