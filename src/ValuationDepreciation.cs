@@ -211,9 +211,9 @@ namespace Welririx.AssetManagement.AssetValuation
                   res = Welririx.Core.Result.Success;
                 }
 
-                // Any other failure is thrown and caught just below, which records the item.
-                // Because res keeps this failing result, the completion, update and commit steps
-                // after the loop are skipped and the transaction is rolled back.
+                // Any other failure is thrown and caught just below, which records the item and
+                // stops the loop. Because res keeps this failing result, the completion, update
+                // and commit steps after the loop are skipped and the transaction is rolled back.
                 if (!res.IsSuccess)
                 {
                   throw new DepreciationCriticalException(res);
@@ -223,17 +223,23 @@ namespace Welririx.AssetManagement.AssetValuation
               }
             }
           }
-          catch (DepreciationCriticalException)
+          catch (DepreciationCriticalException ex)
           {
             failedAssetValuations.Add(vGroupItem);
+            res = ex.InnerResult;
+            break;
           }
-          catch (DepreciationException)
+          catch (DepreciationException ex)
           {
             failedAssetValuations.Add(vGroupItem);
+            res = ex.InnerResult;
+            break;
           }
-          catch (System.Exception)
+          catch (System.Exception ex)
           {
             failedAssetValuations.Add(vGroupItem);
+            res = new Result(0, ResultSeverity.Error, ex);
+            break;
           }
         }
 

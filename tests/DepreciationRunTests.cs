@@ -189,6 +189,15 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			AssetValuation back = Db.Reload(v);
 			Assert.Equal(7752.77m, back.WrittenDownValue);
 			Assert.Equal(2247.23m, back.AccumulatedDepreciation);
+
+			// In a group with another valuation, the refusal fails the whole run: it is reported, the run marked Failed,
+			// and the other valuation's depreciation rolled back.
+			AssetValuation other = Db.Valuation(book, D(1982, 1, 1), 10000m, 10, 1000m);
+			Result failed = Db.Depreciate(Db.Group(other, v), book.Code, D(1984, 3, 31), out IAssetValuationRun failedRun);
+			Assert.False(failed.IsSuccess);
+			Assert.Contains("In order to process this depreciation you must rollback this depreciation record.", failed.Message);
+			Assert.Equal(AssetValuationRunStatus.Failed, failedRun.StatusComplete);
+			Assert.Empty(Depreciations(other));
 		}
 
 		/// <summary>This file's periods only (the database holds other tests' periods in other years).</summary>
