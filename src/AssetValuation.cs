@@ -575,8 +575,8 @@ namespace Welririx.AssetManagement.AssetValuation
                     }
                 }
 
-                // When every stored depreciation predates the acquisition date, nothing is saved
-                // and the result of the load is returned.
+                // When every stored depreciation predates the acquisition date, none is rebuilt and
+                // the update completes as it does when nothing is recalculated.
                 if (newDepreciations.Count > 0)
                 {
                     if (performDepreciationForDisposal)
@@ -588,6 +588,14 @@ namespace Welririx.AssetManagement.AssetValuation
                         // Save the Depreciation record created and set RevaluedAmount
                         oResult += CompleteDefaultUpdateRule(true, ACPC, newDepreciations);
                     }
+                }
+                else if (performDepreciationForDisposal)
+                {
+                    oResult += PerformDepreciationForDisposal(oAV, null, null);
+                }
+                else
+                {
+                    oResult += CompleteDefaultUpdateRule(false, null, null);
                 }
             }
             else

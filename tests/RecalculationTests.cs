@@ -121,6 +121,13 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Equal(rows[2]["DEPRECKEY"], rows[4]["RECLDEPKEY"]);
 			Assert.Single(Of("ASSVALJOURNALDETAILS", v.ValuationKey, "ASSVALJOURNALDETAILSKEY"));   // the creation only
 			Assert.Equal(2, Of("ASSVALMOVEMENT", v.ValuationKey, "EFFECTIVEDTTM").Length);
+
+			// Moved past every stored depreciation (the valuation date moved on with it): nothing is rebuilt, yet the edit is saved.
+			AssetValuation past = Depreciated(out _, End88);
+			past.AcquisitionDate = new DateTime(1989, 7, 1);
+			past.ValuationDate = End90;
+			Assert.True(past.CalculateDepreciationsAndUpdate().IsSuccess);
+			Assert.Equal(new DateTime(1989, 7, 1), Db.Reload(past).AcquisitionDate);
 		}
 
 		[Fact]
