@@ -216,15 +216,15 @@ namespace Welririx.AssetManagement.AssetValuation
         // <summary>
         // Look for the history for the specified asset valuation and take the first one found
         // </summary>
-        public Welririx.Core.Result GetHistoryByAssetValuation(IAssetValuation oAssetVal, DateTime beforeDate, IValuationHistory iAVH)
+        public Welririx.Core.Result GetHistoryByAssetValuation(IAssetValuation oAssetVal, DateTime beforeDate, ref IValuationHistory iAVH)
         {
-            return GetHistoryByAssetValuation(oAssetVal, beforeDate, iAVH, "ValuationHistory.ValuationDate", OrderByDirection.Ascending);
+            return GetHistoryByAssetValuation(oAssetVal, beforeDate, ref iAVH, "ValuationHistory.ValuationDate", OrderByDirection.Ascending);
         }
 
         // <summary>
         // Look for the history for the specified asset valuation and take the first one found
         // </summary>
-        public Welririx.Core.Result GetHistoryByAssetValuation(IAssetValuation oAssetVal, DateTime beforeDate, IValuationHistory iAVH, string SortColumn, OrderByDirection orderByDirection)
+        public Welririx.Core.Result GetHistoryByAssetValuation(IAssetValuation oAssetVal, DateTime beforeDate, ref IValuationHistory iAVH, string SortColumn, OrderByDirection orderByDirection)
         {
             Result oR = Result.Success;
             DBOperativeCollection whereClause = new DBOperativeCollection();
@@ -235,14 +235,10 @@ namespace Welririx.AssetManagement.AssetValuation
 
             IValuationHistoryCollection oHistories = (IValuationHistoryCollection)ServerApplication.NewComponent(
                 "Welririx.AssetManagement.AssetValuation.ValuationHistoryCollection", m_UserInfo);
-            // Loaded without the order clause built above, so the first record found follows
-            // whatever order the load returns.
-            oR = oHistories.Load(null, whereClause);
+            oR = oHistories.Load(null, whereClause, orderByClause);
 
             if (oR.IsSuccess && !oR.IsNoDataFound)
             {
-                // The parameter is passed by value, so the record assigned here never reaches the
-                // caller; only the result comes back.
                 iAVH = (IValuationHistory)oHistories[0];
             }
             return oR;

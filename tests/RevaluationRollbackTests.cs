@@ -363,6 +363,10 @@ namespace Welririx.AssetManagement.AssetValuation.Tests
 			Assert.Same(h[1], history.GetLastHistoryForAPeriod(all, new DateTime(1994, 9, 30)));
 			Assert.Same(h[2], history.GetLastHistoryForAPeriod(all, new DateTime(1995, 3, 31)));
 
+			IValuationHistory found = null;
+			history.GetHistoryByAssetValuation(v, Dec94, ref found, "ValuationHistory.ValuationDate", Welririx.Core.Data.OrderByDirection.Descending).Assert();
+			Assert.Equal(h[2].AssetValuationHistoryKey, found.AssetValuationHistoryKey);
+
 			IValuationHistory previous = null;
 			history.GetPreviousHistoryByAssetValuationAndRun(v, later, ref previous).Assert();
 			Assert.Equal(h[1].AssetValuationHistoryKey, previous.AssetValuationHistoryKey);
